@@ -1,8 +1,6 @@
 namespace Service_Manager
 {
-	using Service_Manager.Preloader;
 	using Service_Manager.Servis_things;
-	using Service_Manager.Statistics;
 	using System;
 	using System.Collections.Generic;
 	using System.Data.SQLite;

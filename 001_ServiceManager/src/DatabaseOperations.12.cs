@@ -10,11 +10,6 @@ namespace Service_Manager
 
     public partial class DatabaseOperations
     {
-        private static string ZastitiNavodnike(string vrijednost)
-        {
-            return vrijednost == null ? null : vrijednost.Replace("'", "''");
-        }
-
         private List<PrimkaStavka> DohvatiStavkeProdaje(DateTime doDatuma)
         {
             List<PrimkaStavka> list = new List<PrimkaStavka>();

@@ -6,9 +6,6 @@ using System.Data.SQLite;
 using System.Drawing.Imaging;
 using System.Linq;
 using System.Windows.Forms;
-using static Service_Manager.Globals;
-using static Service_Manager.SQLFunkcije;
-using static Service_Manager.SpremiPonudu;
 
 namespace Service_Manager
 {
@@ -365,7 +362,7 @@ namespace Service_Manager
                 try
                 {
                     string podsjetnik = v.PodsjetnikNaRegistraciju ? "DA" : "NE";
-                    query = "INSERT INTO Vozila(Vlasnik,Proizvodac,Model,Tip,Snaga,Registracija,Sasija,Godiste,IstjekRegistracije,PodsjetnikNaRegistraciju,TickIstjeka) VALUES('" + IspraviTekst(v.Vlasnik) + "','" + Navodnici(v.Proizvodac) + "','" + Navodnici(v.Model) + "','" + Navodnici(v.Tip) + "','" + Navodnici(v.Snaga) + "','" + Navodnici(v.Registracija) + "','" + Navodnici(v.Sasija) + "','" + Navodnici(v.Godiste) + "','" + Navodnici(v.IstjekRegistracije) + "','" + podsjetnik + "','" + Navodnici(v.TickIstjeka) + "');";
+                    query = "INSERT INTO Vozila(Vlasnik,Proizvodac,Model,Tip,Snaga,Registracija,Sasija,Godiste,IstjekRegistracije,PodsjetnikNaRegistraciju,TickIstjeka) VALUES('" + IspraviTekst(v.Vlasnik) + "','" + Navodnici(v.Proizvodac) + "','" + Navodnici(v.Model) + "','" + Navodnici(v.Tip) + "','" + Navodnici(v.Snaga) + "','" + Navodnici(v.Registracija) + "','" + Navodnici(v.Sasija) + "','" + Navodnici(v.Godiste) + "','" + Navodnici(v.IstjekRegistracije) + "','" + podsjetnik + "','" + v.TickIstjeka + "');";
                     izvrsiKomandu();
 
                     if (uredio_postojece)
@@ -404,7 +401,7 @@ namespace Service_Manager
                     // reports success the insert is repeated once. Any other failure in the inner
                     // block is swallowed, so the method still returns true, and the order and
                     // schedule updates are skipped because they come after the insert.
-                    if (ex.Message.Contains("table Vozila has no column named IstjekRegistracije")) { if (PopraviTablicuVozila()) { string podsjetnik = v.PodsjetnikNaRegistraciju ? "DA" : "NE"; query = "INSERT INTO Vozila(Vlasnik,Proizvodac,Model,Tip,Snaga,Registracija,Sasija,Godiste,IstjekRegistracije,PodsjetnikNaRegistraciju,TickIstjeka) VALUES('" + IspraviTekst(v.Vlasnik) + "','" + Navodnici(v.Proizvodac) + "','" + Navodnici(v.Model) + "','" + Navodnici(v.Tip) + "','" + Navodnici(v.Snaga) + "','" + Navodnici(v.Registracija) + "','" + Navodnici(v.Sasija) + "','" + Navodnici(v.Godiste) + "','" + Navodnici(v.IstjekRegistracije) + "','" + podsjetnik + "','" + Navodnici(v.TickIstjeka) + "');"; izvrsiKomandu(); } }
+                    if (ex.Message.Contains("table Vozila has no column named IstjekRegistracije")) { if (PopraviTablicuVozila()) { string podsjetnik = v.PodsjetnikNaRegistraciju ? "DA" : "NE"; query = "INSERT INTO Vozila(Vlasnik,Proizvodac,Model,Tip,Snaga,Registracija,Sasija,Godiste,IstjekRegistracije,PodsjetnikNaRegistraciju,TickIstjeka) VALUES('" + IspraviTekst(v.Vlasnik) + "','" + Navodnici(v.Proizvodac) + "','" + Navodnici(v.Model) + "','" + Navodnici(v.Tip) + "','" + Navodnici(v.Snaga) + "','" + Navodnici(v.Registracija) + "','" + Navodnici(v.Sasija) + "','" + Navodnici(v.Godiste) + "','" + Navodnici(v.IstjekRegistracije) + "','" + podsjetnik + "','" + v.TickIstjeka + "');"; izvrsiKomandu(); } }
                 }
 
                 return true;

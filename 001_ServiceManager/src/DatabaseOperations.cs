@@ -29,6 +29,7 @@ namespace Service_Manager
         public DatabaseOperations()
         {
             Thread.CurrentThread.CurrentCulture = new CultureInfo("hr-HR");
+            Baze.NovaBaza.Stvori("Environment.sqlite");
 
             Otvori_konekciju();
 

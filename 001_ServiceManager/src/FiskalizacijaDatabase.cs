@@ -23,6 +23,7 @@ namespace Service_Manager
 
 		public FiskalizacijaDatabase()
 		{
+			Baze.NovaBaza.Stvori("Fiskalizacija.sqlite");
 			this.conn = new SQLiteConnection("Data Source=Fiskalizacija.sqlite;Version=3;Read Only=False;");
 			this.conn.Open();
 			// Switches the calling thread to hr-HR, which affects all later parsing and formatting
@@ -174,6 +175,23 @@ namespace Service_Manager
 				MessageBox.Show(string.Concat("Greška prilikom dohvaćanja URL-a porezne uprave.", Environment.NewLine, exception.Message));
 			}
 			return empty;
+		}
+
+		internal bool SpremiUrlPorezne(string url)
+		{
+			try
+			{
+				this.query = "DELETE FROM Url;";
+				this.IzvrsiKomandu();
+				this.query = "INSERT INTO Url (Path) VALUES(@path);";
+				this.IzvrsiKomandu(new SQLiteParameter("@path", url));
+				return true;
+			}
+			catch (Exception exception)
+			{
+				MessageBox.Show(string.Concat("Greška prilikom spremanja URL-a porezne uprave.", Environment.NewLine, exception.Message));
+				return false;
+			}
 		}
 
 		internal void SpremiLokacijuTestnog(string executablePath)

@@ -1,4 +1,3 @@
-using DataSet;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 using QRCoder;
@@ -8,7 +7,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using static Connection_manager.XMLValidation;
 
 namespace Service_Manager
 {

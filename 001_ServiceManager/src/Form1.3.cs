@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Service_Manager.CIS.Schema;
-using Service_Manager.CIS.wcf;
 using System.Drawing.Printing;
 using System.Diagnostics;
 using System.Resources;

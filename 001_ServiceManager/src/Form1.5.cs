@@ -9,7 +9,7 @@ namespace Service_Manager
 {
     public partial class Form1 : Form
     {
-        private void APLIKACIJEHR_DoubleClick(object sender, EventArgs e)
+        private void BELNOVIO_DoubleClick(object sender, EventArgs e)
         {
             Servis_things.OtkljucajZakljucajBazu otkljucajZakljucajBazu = new Servis_things.OtkljucajZakljucajBazu(DOPS);
             otkljucajZakljucajBazu.Show();

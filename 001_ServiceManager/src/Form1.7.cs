@@ -1,4 +1,3 @@
-using Service_Manager.Postavke;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -8,17 +7,11 @@ using System.Windows.Forms;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 using System.Data.SQLite;
-using Service_Manager.Aplikacija.FiskalOp;
-using Service_Manager.Lokacija;
-using Service_Manager.Tecajna;
-using Service_Manager.Meni_iznad;
 using System.Security.Cryptography;
-using Service_Manager.Skladisni_promet;
 using System.Net.NetworkInformation;
 using System.Net.Http;
 using System.Windows.Forms.DataVisualization.Charting;
 using MySql.Data.MySqlClient;
-using Service_Manager.Telefon;
 using System.IO.Compression;
 
 namespace Service_Manager

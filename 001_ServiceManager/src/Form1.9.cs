@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SQLite;
-using Service_Manager.Klase;
 using MySql.Data.MySqlClient;
 using System.Web;
 

@@ -820,15 +820,15 @@ namespace Service_Manager
                     // ako ima rabat na stavkama
                     bf = iTextSharp.text.pdf.BaseFont.CreateFont("c:/windows/fonts/arial.ttf", iTextSharp.text.pdf.BaseFont.IDENTITY_H, true);
                     font = new iTextSharp.text.Font(bf, 7);
-                    canvas.SetColorStroke(BaseColor.BLACK);
-                    canvas.SetColorFill(new CMYKColor(0f, .26f, .82f, 0f));
+                    canvas.SetColorStroke(BaseColor.Black);
+                    canvas.SetColorFill(new CmykColor(0f, .26f, .82f, 0f));
                     canvas.MoveTo(40, tempY + 20);
                     canvas.LineTo(560, tempY + 20);
                     canvas.LineTo(560, tempY - 7);
                     canvas.LineTo(40, tempY - 7);
                     canvas.ClosePathFillStroke();
-                    canvas.SetColorStroke(BaseColor.BLACK);
-                    canvas.SetColorFill(BaseColor.BLACK);
+                    canvas.SetColorStroke(BaseColor.Black);
+                    canvas.SetColorFill(BaseColor.Black);
 
                     // Column labels sit 10 points above y. Two-line labels put their second line
                     // 12 points lower.
@@ -860,15 +860,15 @@ namespace Service_Manager
                     // nema rabata na stavci
                     bf = iTextSharp.text.pdf.BaseFont.CreateFont("c:/windows/fonts/arial.ttf", iTextSharp.text.pdf.BaseFont.IDENTITY_H, true);
                     font = new iTextSharp.text.Font(bf, 7);
-                    canvas.SetColorStroke(BaseColor.BLACK);
-                    canvas.SetColorFill(new CMYKColor(0f, .26f, .82f, 0f));
+                    canvas.SetColorStroke(BaseColor.Black);
+                    canvas.SetColorFill(new CmykColor(0f, .26f, .82f, 0f));
                     canvas.MoveTo(40, tempY + 20);
                     canvas.LineTo(560, tempY + 20);
                     canvas.LineTo(560, tempY - 7);
                     canvas.LineTo(40, tempY - 7);
                     canvas.ClosePathFillStroke();
-                    canvas.SetColorStroke(BaseColor.BLACK);
-                    canvas.SetColorFill(BaseColor.BLACK);
+                    canvas.SetColorStroke(BaseColor.Black);
+                    canvas.SetColorFill(BaseColor.Black);
 
                     tempY = y + 30;
 
@@ -895,15 +895,15 @@ namespace Service_Manager
                     // ako ima rabat na stavkama
                     bf = iTextSharp.text.pdf.BaseFont.CreateFont("c:/windows/fonts/arial.ttf", iTextSharp.text.pdf.BaseFont.IDENTITY_H, true);
                     font = new iTextSharp.text.Font(bf, 7);
-                    canvas.SetColorStroke(BaseColor.BLACK);
-                    canvas.SetColorFill(new CMYKColor(0f, .26f, .82f, 0f));
+                    canvas.SetColorStroke(BaseColor.Black);
+                    canvas.SetColorFill(new CmykColor(0f, .26f, .82f, 0f));
                     canvas.MoveTo(20, tempY + 20);
                     canvas.LineTo(570, tempY + 20);
                     canvas.LineTo(570, tempY - 7);
                     canvas.LineTo(20, tempY - 7);
                     canvas.ClosePathFillStroke();
-                    canvas.SetColorStroke(BaseColor.BLACK);
-                    canvas.SetColorFill(BaseColor.BLACK);
+                    canvas.SetColorStroke(BaseColor.Black);
+                    canvas.SetColorFill(BaseColor.Black);
 
                     tempY = y + 30;
 
@@ -944,15 +944,15 @@ namespace Service_Manager
                 {
                     bf = iTextSharp.text.pdf.BaseFont.CreateFont("c:/windows/fonts/arial.ttf", iTextSharp.text.pdf.BaseFont.IDENTITY_H, true);
                     font = new iTextSharp.text.Font(bf, 7);
-                    canvas.SetColorStroke(BaseColor.BLACK);
-                    canvas.SetColorFill(new CMYKColor(0f, .26f, .82f, 0f));
+                    canvas.SetColorStroke(BaseColor.Black);
+                    canvas.SetColorFill(new CmykColor(0f, .26f, .82f, 0f));
                     canvas.MoveTo(20, tempY + 20);
                     canvas.LineTo(570, tempY + 20);
                     canvas.LineTo(570, tempY - 7);
                     canvas.LineTo(20, tempY - 7);
                     canvas.ClosePathFillStroke();
-                    canvas.SetColorStroke(BaseColor.BLACK);
-                    canvas.SetColorFill(BaseColor.BLACK);
+                    canvas.SetColorStroke(BaseColor.Black);
+                    canvas.SetColorFill(BaseColor.Black);
 
                     tempY = y + 30;
 

@@ -126,7 +126,9 @@ namespace Service_Manager
 
                 // The embedded bitmap is encoded as JPEG before being placed; width and height are
                 // then forced to 300 by 150 regardless of its own proportions.
-                Image gif = Image.GetInstance(Properties.Resources.Ostecenja_novo, System.Drawing.Imaging.ImageFormat.Jpeg);
+                System.IO.MemoryStream ms = new System.IO.MemoryStream();
+                Properties.Resources.Ostecenja_novo.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
+                Image gif = Image.GetInstance(ms.ToArray());
                 gif.SetAbsolutePosition(150, 200);
                 gif.ScaleAbsoluteHeight(150);
                 gif.ScaleAbsoluteWidth(300);

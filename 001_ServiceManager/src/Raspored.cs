@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 
-namespace Service_Manager
+namespace Service_Manager.Servis_things
 {
     public class Raspored
     {

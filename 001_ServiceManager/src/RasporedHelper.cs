@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using static Service_Manager.DatabaseOperations;
+using Service_Manager.Servis_things;
 
 namespace Service_Manager
 {

@@ -31,7 +31,7 @@ namespace Ažuriranje
         {
             appLocation = NapraviLokaciju(appLocation);
 
-            conn = new SQLiteConnection("Data Source=" + appLocation + "\\Version.sqlite;Version=3;Read Only=False;");
+            conn = new SQLiteConnection("Data Source=" + System.IO.Path.Combine(appLocation, "Version.sqlite") + ";Version=3;Read Only=False;");
             conn.Open();
             System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("hr-HR");
         }

@@ -17,6 +17,7 @@ namespace Service_Manager.Baze
         /// </summary>
         public RacuniDatabase()
         {
+            NovaBaza.Stvori("StatusRacuna.sqlite");
             this.conn = new SQLiteConnection("Data Source=StatusRacuna.sqlite;Version=3;Read Only=False;");
             this.conn.Open();
             System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("hr-HR");

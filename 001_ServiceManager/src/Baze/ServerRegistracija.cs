@@ -18,7 +18,7 @@ namespace Service_Manager.Baze
         /// </summary>
         public ServerRegistracija()
         {
-            connString = "SERVER=203.0.113.10;PORT=3306;DATABASE=licence_db;UID=<DB_USER>; PASSWORD=<DB_PASSWORD>; SSL Mode=None";
+            connString = "SERVER=" + System.Configuration.ConfigurationManager.AppSettings["LicencniServer"] + ";PORT=3306;DATABASE=licence_db;UID=<DB_USER>; PASSWORD=<DB_PASSWORD>; SSL Mode=None";
             try
             {
                 conn = new MySqlConnection();
@@ -37,7 +37,7 @@ namespace Service_Manager.Baze
         {
             try
             {
-                string mac = CIS.MAC.Get();
+                string mac = MAC.Get();
                 long datum = DateTime.Now.Ticks;
                 //spremi aktivnost
                 query = "INSERT INTO Aktivnost(LICENCA,MAC,TVRTKA,MAIL,TELEFON,MOB,AKTIVNOST,DATUM,VRIJEME) VALUES(" +

@@ -15,6 +15,7 @@ namespace Service_Manager.Baze
         /// </summary>
         public VersionDatabase()
         {
+            NovaBaza.Stvori("Version.sqlite");
             this.conn = new SQLiteConnection("Data Source=Version.sqlite;Version=3;Read Only=False;");
             this.conn.Open();
             System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("hr-HR");

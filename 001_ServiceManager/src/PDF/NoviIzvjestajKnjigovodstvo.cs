@@ -1,7 +1,6 @@
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 using Microsoft.Win32;
-using Service_Manager.Bok_radnika;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -52,7 +51,7 @@ namespace Service_Manager.PDF
                 // The font is loaded from a fixed Windows path. If arial.ttf is missing,
                 // CreateFont throws and the catch block reports a failure.
                 BaseFont fontArialBase = BaseFont.CreateFont("c:/windows/fonts/arial.ttf", BaseFont.IDENTITY_H, BaseFont.EMBEDDED);
-                Font defaultFont = new Font(fontArialBase, 12, Font.NORMAL, BaseColor.BLACK);                
+                Font defaultFont = new Font(fontArialBase, 12, Font.NORMAL, BaseColor.Black);                
                 
                 // The static setup must run before the page event is attached. The header and
                 // footer use this company, DOPS and font when each page ends.
@@ -117,10 +116,10 @@ namespace Service_Manager.PDF
             y = 475;
 
             BaseFont fontArialBIBase = BaseFont.CreateFont("c:/windows/fonts/arialbd.ttf", BaseFont.IDENTITY_H, BaseFont.EMBEDDED);
-            Font defaultFontBI = new Font(fontArialBIBase, 18, Font.NORMAL, BaseColor.BLACK);     
+            Font defaultFontBI = new Font(fontArialBIBase, 18, Font.NORMAL, BaseColor.Black);     
             ColumnText.ShowTextAligned(canvas, 1, new Phrase("Ovaj dokument sadrži sljedeće izvještaje ", defaultFontBI), 300, y, 0);
 
-            defaultFontBI = new Font(fontArialBIBase, 12, Font.NORMAL, BaseColor.BLACK);
+            defaultFontBI = new Font(fontArialBIBase, 12, Font.NORMAL, BaseColor.Black);
            
             y -= 40;
             ColumnText.ShowTextAligned(canvas, 1, new Phrase(" - Dnevni izvještaj prometa gotovine ", defaultFontBI), 300, y, 0);
@@ -150,13 +149,13 @@ namespace Service_Manager.PDF
             y = 700;
 
             BaseFont fontArialBIBase = BaseFont.CreateFont("c:/windows/fonts/arialbd.ttf", BaseFont.IDENTITY_H, BaseFont.EMBEDDED);
-            Font defaultFontBI = new Font(fontArialBIBase, 10, Font.NORMAL, BaseColor.BLACK);
+            Font defaultFontBI = new Font(fontArialBIBase, 10, Font.NORMAL, BaseColor.Black);
 
             ColumnText.ShowTextAligned(canvas, 1, new Phrase("UKUPNI PROMET PO SREDSTVIMA PLAĆANJA", defaultFontBI), 300, y, 0);
             y -= 15;
 
             BaseFont fontArialBase = BaseFont.CreateFont("c:/windows/fonts/arial.ttf", BaseFont.IDENTITY_H, BaseFont.EMBEDDED);
-            defaultFontBI = new Font(fontArialBase, 9, Font.NORMAL, BaseColor.BLACK);
+            defaultFontBI = new Font(fontArialBase, 9, Font.NORMAL, BaseColor.Black);
 
             ColumnText.ShowTextAligned(canvas, 1, new Phrase("Od " + datumOd + " do " + datumDo, defaultFontBI), 300, y, 0);
             y -= 50;
@@ -234,7 +233,7 @@ namespace Service_Manager.PDF
             NacrtajLinijuIspod(y, canvas, 20, 570);
 
             BaseFont fontArialSF = BaseFont.CreateFont("c:/windows/fonts/arialbd.ttf", BaseFont.IDENTITY_H, BaseFont.EMBEDDED);
-            defaultFontBI = new Font(fontArialSF, 9, Font.NORMAL, BaseColor.BLACK);
+            defaultFontBI = new Font(fontArialSF, 9, Font.NORMAL, BaseColor.Black);
 
             y -= 25;            
 
@@ -248,10 +247,10 @@ namespace Service_Manager.PDF
 
             y -= 50;
 
-            defaultFontBI = new Font(fontArialBIBase, 10, Font.NORMAL, BaseColor.BLACK);
+            defaultFontBI = new Font(fontArialBIBase, 10, Font.NORMAL, BaseColor.Black);
             ColumnText.ShowTextAligned(canvas, 1, new Phrase("UKUPNI PROMET PO VRSTAMA KARTICE", defaultFontBI), 300, y, 0);
 
-            defaultFontBI = new Font(fontArialBase, 9, Font.NORMAL, BaseColor.BLACK);
+            defaultFontBI = new Font(fontArialBase, 9, Font.NORMAL, BaseColor.Black);
 
             y -= 15;
             ColumnText.ShowTextAligned(canvas, 1, new Phrase("Od " + datumOd + " do " + datumDo, defaultFontBI), 300, y, 0);
@@ -359,7 +358,7 @@ namespace Service_Manager.PDF
             NacrtajLinijuIspod(y, canvas, 20, 570);
 
             BaseFont fontArialSB = BaseFont.CreateFont("c:/windows/fonts/arialbd.ttf", BaseFont.IDENTITY_H, BaseFont.EMBEDDED);
-            defaultFontBI = new Font(fontArialSB, 9, Font.NORMAL, BaseColor.BLACK);
+            defaultFontBI = new Font(fontArialSB, 9, Font.NORMAL, BaseColor.Black);
 
             y -= 25;            
 
@@ -417,7 +416,7 @@ namespace Service_Manager.PDF
             int ukupnoPocetak = NapraviPocetakDrugeTablice(doc, canvas);
 
             BaseFont fontArialSB = BaseFont.CreateFont("c:/windows/fonts/arialbd.ttf", BaseFont.IDENTITY_H, BaseFont.EMBEDDED);
-            Font defaultFontSB = new Font(fontArialSB, 10, Font.NORMAL, BaseColor.BLACK);
+            Font defaultFontSB = new Font(fontArialSB, 10, Font.NORMAL, BaseColor.Black);
 
             List<string> datumi = DOPS.DohvatiDatumeURasponu(pocDat, zavDat, "SVI");
             double ukupnoGotovina = 0; double ukupnoKartice = 0; double ukupnoTrans = 0; double ukupno = 0;
@@ -526,13 +525,13 @@ namespace Service_Manager.PDF
             }
 
             BaseFont fontArialBIBase = BaseFont.CreateFont("c:/windows/fonts/arialbd.ttf", BaseFont.IDENTITY_H, BaseFont.EMBEDDED);
-            Font defaultFontBI = new Font(fontArialBIBase, 10, Font.NORMAL, BaseColor.BLACK);
+            Font defaultFontBI = new Font(fontArialBIBase, 10, Font.NORMAL, BaseColor.Black);
 
             ColumnText.ShowTextAligned(canvas, 1, new Phrase("UKUPNI PROMET PO PLAĆANJIMA U VREMENSKOM RAZDOBLJU", defaultFontBI), 300, y, 0);
             y -= 15;
 
             BaseFont fontArialBase = BaseFont.CreateFont("c:/windows/fonts/arial.ttf", BaseFont.IDENTITY_H, BaseFont.EMBEDDED);
-            defaultFontBI = new Font(fontArialBase, 9, Font.NORMAL, BaseColor.BLACK);
+            defaultFontBI = new Font(fontArialBase, 9, Font.NORMAL, BaseColor.Black);
 
             ColumnText.ShowTextAligned(canvas, 1, new Phrase("Od " + datumOd + " do " + datumDo, defaultFontBI), 300, y, 0);
             y -= 50;
@@ -565,7 +564,7 @@ namespace Service_Manager.PDF
             int ukupnoPocetak = NapraviPocetakTreceTablice(doc, canvas);
 
             BaseFont fontArialSB = BaseFont.CreateFont("c:/windows/fonts/arial.ttf", BaseFont.IDENTITY_H, BaseFont.EMBEDDED);
-            Font defaultFontSB = new Font(fontArialSB, 10, Font.NORMAL, BaseColor.BLACK);
+            Font defaultFontSB = new Font(fontArialSB, 10, Font.NORMAL, BaseColor.Black);
 
             List<string> datumi = DOPS.DohvatiDatumeURasponu(pocDat, zavDat, "FISKALNI");
 
@@ -613,7 +612,7 @@ namespace Service_Manager.PDF
             // which is the bottom border of the UKUPNO row below.
             ZavrsiTrecuTablicu(ukupnoPocetak, y, canvas);
             BaseFont fontArialBold = BaseFont.CreateFont("c:/windows/fonts/arialbd.ttf", BaseFont.IDENTITY_H, BaseFont.EMBEDDED);
-            defaultFontSB = new Font(fontArialBold, 10, Font.NORMAL, BaseColor.BLACK);
+            defaultFontSB = new Font(fontArialBold, 10, Font.NORMAL, BaseColor.Black);
             ColumnText.ShowTextAligned(canvas, Element.ALIGN_LEFT, new Phrase("UKUPNO :", defaultFontSB), 125, y, 0);
             ColumnText.ShowTextAligned(canvas, Element.ALIGN_CENTER, new Phrase(ukupno.ToString(), defaultFontSB), 270, y, 0);
             ColumnText.ShowTextAligned(canvas, Element.ALIGN_RIGHT, new Phrase(Broj.SrediBroj(ukupnoPromet.ToString()), defaultFontSB), 435, y, 0);
@@ -649,7 +648,7 @@ namespace Service_Manager.PDF
         private int NapraviPocetakTreceTablice(iTextSharp.text.Document doc, PdfContentByte canvas)
         {
             BaseFont fontArialSB = BaseFont.CreateFont("c:/windows/fonts/arialbd.ttf", BaseFont.IDENTITY_H, BaseFont.EMBEDDED);
-            Font defaultFontSB = new Font(fontArialSB, 10, Font.NORMAL, BaseColor.BLACK);
+            Font defaultFontSB = new Font(fontArialSB, 10, Font.NORMAL, BaseColor.Black);
 
             y = 700;
             // y is always 700 here, so this branch never runs.
@@ -662,13 +661,13 @@ namespace Service_Manager.PDF
             // heading always starts at y = 700.
             y = y != 700 ? y -= 40 : 700;
             BaseFont fontArialBIBase = BaseFont.CreateFont("c:/windows/fonts/arialbd.ttf", BaseFont.IDENTITY_H, BaseFont.EMBEDDED);
-            Font defaultFontBI = new Font(fontArialBIBase, 10, Font.NORMAL, BaseColor.BLACK);
+            Font defaultFontBI = new Font(fontArialBIBase, 10, Font.NORMAL, BaseColor.Black);
 
             ColumnText.ShowTextAligned(canvas, 1, new Phrase("DNEVNA IZVJEŠĆA PO DANIMA - GOTOVINA", defaultFontBI), 300, y, 0);
             y -= 15;
 
             BaseFont fontArialBase = BaseFont.CreateFont("c:/windows/fonts/arial.ttf", BaseFont.IDENTITY_H, BaseFont.EMBEDDED);
-            defaultFontBI = new Font(fontArialBase, 9, Font.NORMAL, BaseColor.BLACK);
+            defaultFontBI = new Font(fontArialBase, 9, Font.NORMAL, BaseColor.Black);
 
             ColumnText.ShowTextAligned(canvas, 1, new Phrase("Od " + datumOd + " do " + datumDo, defaultFontBI), 300, y, 0);
             y -= 50;
@@ -703,7 +702,7 @@ namespace Service_Manager.PDF
 
             BaseFont fontArialSB = BaseFont.CreateFont("c:/windows/fonts/arial.ttf", BaseFont.IDENTITY_H, BaseFont.EMBEDDED);
             BaseFont fontArialBold = BaseFont.CreateFont("c:/windows/fonts/arialbd.ttf", BaseFont.IDENTITY_H, BaseFont.EMBEDDED);
-            Font defaultFontSB = new Font(fontArialSB, 10, Font.NORMAL, BaseColor.BLACK);
+            Font defaultFontSB = new Font(fontArialSB, 10, Font.NORMAL, BaseColor.Black);
             ColumnText.ShowTextAligned(canvas, Element.ALIGN_LEFT, new Phrase("Gotovina", defaultFontSB), 125, y, 0);           
 
             List<string> kupci = DOPS.DohvatiKupceUPeriodu(pocDat, zavDat, "GOTOVINA");
@@ -735,13 +734,13 @@ namespace Service_Manager.PDF
                 }
             }
 
-            defaultFontSB = new Font(fontArialBold, 10, Font.NORMAL, BaseColor.BLACK);
+            defaultFontSB = new Font(fontArialBold, 10, Font.NORMAL, BaseColor.Black);
             ColumnText.ShowTextAligned(canvas, Element.ALIGN_LEFT, new Phrase("UKUPNO ", defaultFontSB), 210, y, 0);            
             ColumnText.ShowTextAligned(canvas, Element.ALIGN_RIGHT, new Phrase(Broj.SrediBroj(ukupno.ToString()), defaultFontSB), 435, y, 0);
             NacrtajLinijuIspod(y, canvas, 90, 450);
 
             fontArialSB = BaseFont.CreateFont("c:/windows/fonts/arial.ttf", BaseFont.IDENTITY_H, BaseFont.EMBEDDED);
-            defaultFontSB = new Font(fontArialSB, 10, Font.NORMAL, BaseColor.BLACK);
+            defaultFontSB = new Font(fontArialSB, 10, Font.NORMAL, BaseColor.Black);
 
             y -= 25;
             // The totals are cleared so the transfer block's UKUPNO covers only transfer
@@ -770,11 +769,11 @@ namespace Service_Manager.PDF
                 }
             }
 
-            defaultFontSB = new Font(fontArialBold, 10, Font.NORMAL, BaseColor.BLACK);
+            defaultFontSB = new Font(fontArialBold, 10, Font.NORMAL, BaseColor.Black);
             ColumnText.ShowTextAligned(canvas, Element.ALIGN_LEFT, new Phrase("UKUPNO ", defaultFontSB), 210, y, 0);
             ColumnText.ShowTextAligned(canvas, Element.ALIGN_RIGHT, new Phrase(Broj.SrediBroj(ukupno.ToString()), defaultFontSB), 435, y, 0);
 
-            defaultFontSB = new Font(fontArialSB, 10, Font.NORMAL, BaseColor.BLACK);
+            defaultFontSB = new Font(fontArialSB, 10, Font.NORMAL, BaseColor.Black);
             NacrtajLinijuIspod(y, canvas, 90, 450);
 
             // Only the final page of this table is closed here. Earlier pages were closed at each
@@ -809,7 +808,7 @@ namespace Service_Manager.PDF
         private int NapraviPocetakCetvrteTablice(iTextSharp.text.Document doc, PdfContentByte canvas)
         {
             BaseFont fontArialSB = BaseFont.CreateFont("c:/windows/fonts/arialbd.ttf", BaseFont.IDENTITY_H, BaseFont.EMBEDDED);
-            Font defaultFontSB = new Font(fontArialSB, 10, Font.NORMAL, BaseColor.BLACK);
+            Font defaultFontSB = new Font(fontArialSB, 10, Font.NORMAL, BaseColor.Black);
 
             y = 700;
             // y is always 700 here, so this branch never runs.
@@ -822,13 +821,13 @@ namespace Service_Manager.PDF
             // starts at y = 700 and the 40-point shift is never applied.
             y = y != 700 ? y -= 40 : 700;
             BaseFont fontArialBIBase = BaseFont.CreateFont("c:/windows/fonts/arialbd.ttf", BaseFont.IDENTITY_H, BaseFont.EMBEDDED);
-            Font defaultFontBI = new Font(fontArialBIBase, 10, Font.NORMAL, BaseColor.BLACK);
+            Font defaultFontBI = new Font(fontArialBIBase, 10, Font.NORMAL, BaseColor.Black);
 
             ColumnText.ShowTextAligned(canvas, 1, new Phrase("REKAPITULACIJA PO KUPCIMA", defaultFontBI), 300, y, 0);
             y -= 15;
 
             BaseFont fontArialBase = BaseFont.CreateFont("c:/windows/fonts/arial.ttf", BaseFont.IDENTITY_H, BaseFont.EMBEDDED);
-            defaultFontBI = new Font(fontArialBase, 9, Font.NORMAL, BaseColor.BLACK);
+            defaultFontBI = new Font(fontArialBase, 9, Font.NORMAL, BaseColor.Black);
 
             ColumnText.ShowTextAligned(canvas, 1, new Phrase("Od " + datumOd + " do " + datumDo, defaultFontBI), 300, y, 0);
             y -= 50;

@@ -1,7 +1,4 @@
-using Service_Manager.Administracija_servisa;
 using Service_Manager.Baze;
-using Service_Manager.Izvjestaji;
-using Service_Manager.Postavke.PostavkeProgramaForm;
 using System;
 using System.Collections.Generic;
 using System.Data.SQLite;

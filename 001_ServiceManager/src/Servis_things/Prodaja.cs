@@ -1,4 +1,3 @@
-using Service_Manager.OpenScr;
 using System.Data.SQLite;
 using System.Security.Cryptography;
 using System.Windows.Forms;

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
-using static Service_Manager.GlavniKlasaKorisno;
 
 namespace Service_Manager.Servis_things
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Service_Manager.Classes;
 
 namespace Service_Manager.Servis_things
 {

@@ -6,7 +6,6 @@ using System.Data.SQLite;
 using System.Globalization;
 using System.Threading;
 using Service_Manager.Fiskalizacija_2._0.ERacun;
-using Service_Manager.Fiskalizacija_2._0.Model;
 using Service_Manager.Fiskalizacija_2._0;
 
 namespace Service_Manager.Fiskalizacija_2._0.ERacun

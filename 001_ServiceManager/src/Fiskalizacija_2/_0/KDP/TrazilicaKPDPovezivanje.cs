@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Service_Manager.Fiskalizacija_2._0.Slanje;
 using Service_Manager.Servis_things;
 namespace Service_Manager.Fiskalizacija_2._0.KDP
 {

@@ -1,0 +1,81 @@
+using System;
+using System.Data.SQLite;
+
+namespace Service_Manager.Baze
+{
+    public class LicDatabaseOperations
+    {
+        SQLiteConnection conn;
+        SQLiteCommand command;
+        SQLiteDataReader reader;
+        string query;
+
+        /// <summary>
+        /// Konstruktor lokalne baze licence (Licenca.sqlite). Tablica se stvara ako je nema.
+        /// </summary>
+        public LicDatabaseOperations()
+        {
+            this.conn = new SQLiteConnection("Data Source=Licenca.sqlite;Version=3;Read Only=False;");
+            this.conn.Open();
+            new SQLiteCommand("CREATE TABLE IF NOT EXISTS Licenca(Oznaka TEXT, MAC TEXT, Vrsta TEXT, AktivnaDo TEXT);", conn).ExecuteNonQuery();
+        }
+
+        /// <summary>
+        /// Dohvaća instaliranu licencu. Bez licence vraća praznu licencu (MAC je null).
+        /// </summary>
+        internal Licenca DohvatiLicencu()
+        {
+            Licenca l = new Licenca();
+            query = "SELECT * FROM Licenca;";
+            command = new SQLiteCommand(query, conn);
+            reader = command.ExecuteReader();
+            while (reader.Read())
+            {
+                l.Oznaka = reader["Oznaka"].ToString();
+                l.MAC = reader["MAC"].ToString();
+                l.Vrsta = reader["Vrsta"].ToString();
+                l.AktivnaDo = long.Parse(reader["AktivnaDo"].ToString());
+            }
+            reader.Close();
+            return l;
+        }
+
+        /// <summary>
+        /// Sprema aktiviranu licencu ovog računala umjesto dosadašnje.
+        /// </summary>
+        internal bool AzurirajLicencu(string oznaka)
+        {
+            try
+            {
+                Licenca l = StvoriLicencu(oznaka);
+                new SQLiteCommand("DELETE FROM Licenca;", conn).ExecuteNonQuery();
+                query = "INSERT INTO Licenca(Oznaka,MAC,Vrsta,AktivnaDo) VALUES(@Oznaka,@MAC,@Vrsta,@AktivnaDo);";
+                command = new SQLiteCommand(query, conn);
+                command.Parameters.AddWithValue("@Oznaka", l.Oznaka);
+                command.Parameters.AddWithValue("@MAC", l.MAC);
+                command.Parameters.AddWithValue("@Vrsta", l.Vrsta);
+                command.Parameters.AddWithValue("@AktivnaDo", l.AktivnaDo.ToString());
+                command.ExecuteNonQuery();
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Licenca s MAC adresom ovog računala; vrsta i datum do kada radi (ticks) određeni su prvim slovom oznake,
+        /// kao na serveru (ServerRegistracija.StvoriDatumDeaktivacije).
+        /// </summary>
+        internal static Licenca StvoriLicencu(string oznaka)
+        {
+            Licenca l = new Licenca { Oznaka = oznaka, MAC = MAC.Get(), AktivnaDo = DateTime.Now.Ticks };
+            if (oznaka.StartsWith("A")) { l.Vrsta = "DEMO"; l.AktivnaDo = DateTime.Now.AddDays(7).Ticks; }
+            else if (oznaka.StartsWith("L")) { l.Vrsta = "MJESEČNA"; l.AktivnaDo = DateTime.Now.AddDays(31).Ticks; }
+            else if (oznaka.StartsWith("T")) { l.Vrsta = "GODIŠNJA"; l.AktivnaDo = DateTime.Now.AddDays(365).Ticks; }
+            else if (oznaka.StartsWith("F")) { l.Vrsta = "TRAJNA"; l.AktivnaDo = DateTime.Now.AddYears(1000).Ticks; }
+            return l;
+        }
+    }
+}

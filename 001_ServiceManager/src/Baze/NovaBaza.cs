@@ -1,0 +1,23 @@
+using System;
+using System.Data.SQLite;
+using System.IO;
+
+namespace Service_Manager.Baze
+{
+    static class NovaBaza
+    {
+        /// <summary>
+        /// Stvara bazu koje još nema (u radnom direktoriju) iz sheme istog imena (.sql) pokraj programa.
+        /// </summary>
+        internal static void Stvori(string datoteka)
+        {
+            if (File.Exists(datoteka)) return;
+            string shema = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Path.ChangeExtension(datoteka, ".sql")));
+            using (SQLiteConnection conn = new SQLiteConnection("Data Source=" + datoteka + ";Version=3;"))
+            {
+                conn.Open();
+                new SQLiteCommand(shema, conn).ExecuteNonQuery();
+            }
+        }
+    }
+}

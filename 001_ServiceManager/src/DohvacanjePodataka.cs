@@ -1,0 +1,6 @@
+namespace Service_Manager
+{
+    public class DohvacanjePodataka
+    {
+    }
+}
