@@ -548,7 +548,7 @@ namespace Service_Manager
                         {
                             promet2.IznosDouble += this.Izvuci_iznos(str2);
                         }
-                        if (!str2.Contains("-"))
+                        if (str2.Contains("-"))
                         {
                             string presentationText = this.reader["VrstaKartice"].ToString();
                             if (str3 == "GOTOVINSKO PLAĆANJE")

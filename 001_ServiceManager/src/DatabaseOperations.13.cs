@@ -758,21 +758,21 @@ namespace Service_Manager
                             string nadjeniNacin = reader["Nacin"].ToString();
                             if (nadjeniNacin == "GOTOVINSKO PLAĆANJE")
                             {
-                                // The Plus sums receive every amount, negatives included, while
-                                // the Minus sums receive only the negatives.
-                                iznosGotovinaPlus += iznosTemp;                               
+                                // The Plus sums receive the positive amounts, the Minus sums
+                                // the negatives (storno).
                                 if (iznosTemp < 0)
                                 {                                    
                                     iznosGotovinaMinus += iznosTemp;
                                 }
+                                else iznosGotovinaPlus += iznosTemp;
                             }
                             else
                             {
-                                iznosKarticePlus += iznosTemp;
                                 if (iznosTemp < 0)
                                 {                                    
                                     iznosKarticeMinus += iznosTemp;
                                 }
+                                else iznosKarticePlus += iznosTemp;
                             }
                         }
                         else
@@ -782,7 +782,7 @@ namespace Service_Manager
                     }
                 }
 
-                 // Example: cash rows 100 and -20 give Plus 80, Minus -20, SA 60.
+                 // Example: cash rows 100 and -20 give Plus 100, Minus -20, SA 80.
                  iznosGotovinaSA = iznosGotovinaPlus + iznosGotovinaMinus;                
                  iznosKarticeUk = iznosKarticePlus + iznosKarticeMinus;
 

@@ -803,7 +803,7 @@ namespace Service_Manager
                 MessageBox.Show("Greška prilikom dohvaćanja prometa dana."+Environment.NewLine+e.Message);
             }
             double x = Math.Round(CX, 2, MidpointRounding.AwayFromZero);
-            return Broj.SrediBroj(x.ToString())+" kn";
+            return Broj.SrediBroj(x.ToString())+" €";
         }
 
         internal bool SpremiDatumPocetkaVodenjaBlagajne(long ticks)

@@ -48,23 +48,18 @@ namespace Service_Manager.Servis_things
             for (int i = 0; i < dgv.Rows.Count; i++)
             {
                 pom = 0; tekst = "";
-                // Any cell that is null, shorter than 3 characters or unparsable counts as 0
-                // instead of stopping the total.
+                // Any cell that is null or unparsable counts as 0 instead of stopping the total.
                 try
                 {
                     tekst = dgv.Rows[i].Cells[4].Value.ToString(); //Ukupno
-                    // Drops the last 3 characters, which assumes Ukupno's text ends in a
-                    // 3-character suffix; e.g. "1.250,00 kn" would become "1.250,00" before
-                    // parsing.
-                    tekst = tekst.Remove(tekst.Length - 3, 3);
-                    // Parses with the current culture, so the hr-HR culture set in the constructor
-                    // decides that "," is the decimal separator.
-                    pom = double.Parse(tekst, System.Globalization.CultureInfo.CurrentCulture);
+                    // Drops the currency ("€", or "kn" converted to euro); the hr-HR culture set in
+                    // the constructor decides that "," is the decimal separator.
+                    pom = Broj.Stvori_broj_iz_teksta(tekst);
                 }
                 catch (Exception) { }
                 ukupno += pom;
             }
-            lblUkupno.Text = Broj.SrediBroj(ukupno.ToString())+" €";
+            lblUkupno.Text = Broj.SrediBroj(Math.Round(ukupno, 2, MidpointRounding.AwayFromZero).ToString())+" €";
         }
 
         private void NapuniCB(List<string> lista)
