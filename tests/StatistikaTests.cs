@@ -25,7 +25,7 @@ namespace Tests
             forma.GetType().GetMethod(metoda, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(forma, new object[] { null, EventArgs.Empty });
 
         static List<string> Redci(DataGridView dgv) =>
-            dgv.Rows.Cast<DataGridViewRow>().Select(r => string.Join(" | ", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value))).ToList();
+            dgv.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => string.Join(" | ", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value))).ToList();
 
         static Stavka S(string kataloski, string naziv, string kol, string ukupno) =>
             new Stavka { Kataloski = kataloski, NazivStavke = naziv, Jmj = "kom", Kol = kol, Cijena = ukupno, Rabat = "0", Ukupno = ukupno };
@@ -50,6 +50,8 @@ namespace Tests
             var dops = new DatabaseOperations();
             foreach (string ime in new[] { "Ana Anić", "Ivo Ivić" })
                 dops.SpremiOperatera(new Operater { Ime = ime.Split(' ')[0], Prezime = ime.Split(' ')[1], PunoIme = ime });
+            foreach (string kupac in new[] { "Kupac A", "Kupac C", "Tvrtka B" })
+                dops.SpremiStranku(new Stranka { Naziv = kupac });
             dops.SpremiNovuUslugu("1", "Zamjena ulja", "60,00", "1");
             dops.SpremiNovuUslugu("2", "Pranje", "10,00", "1");
             var dan = new DateTime(2024, 3, 1, 9, 0, 0);
@@ -76,13 +78,14 @@ namespace Tests
         /// <summary>Runs the action while a timer answers the SaveFileDialog with the given path (Mono's dialog form).</summary>
         static void Spremi(SaveFileDialog sfd, string put, Action radnja)
         {
+            sfd.InitialDirectory = Path.GetDirectoryName(put); // Mono's dialog would start in the last (deleted) test folder
             var t = new Timer { Interval = 100 };
             t.Tick += (s, e) =>
             {
                 var polje = (Func<string, object>)(ime => typeof(FileDialog).GetField(ime, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(sfd));
                 if (!((Form)polje("form")).Visible) return;
                 ((ComboBox)polje("fileNameComboBox")).Text = put;
-                ((Button)polje("openSaveButton")).PerformClick();
+                typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(sfd, new[] { polje("openSaveButton"), EventArgs.Empty });
             };
             t.Start();
             try { radnja(); } finally { t.Stop(); t.Dispose(); }
@@ -106,6 +109,203 @@ namespace Tests
                 Assert.Equal(new[] { "Gotovina | 100,00 €", "GotovinaStorno | -20,00 €", "UkupnoGotovina | 80,00 €", "Kartice | 50,00 €", "KarticeStorno | 0,00 €", "UkupnoKartice | 50,00 €",
                     "Transakcijski | 200,00 €", "Kartica Maestro | 0,00 €", "Kartica Mastercard | 0,00 €", "Kartica Visa | 50,00 €", "Kartica Diners | 0,00 €", "Kartica Ostalo | 0,00 €", "Kartica Storno | 0,00 €" },
                     Redci(P<DataGridView>(f, "dgvPromet")));
+            }
+        }
+
+        [Fact]
+        public void Blagajna_stanje_je_pocetno_stanje_uplate_i_gotovina_od_dana_vodenja()
+        {
+            using (new RadnaMapa())
+            {
+                var dops = Baza();
+                Dok(dops, "FISKALNIRAČUN", "6/1/1", DateTime.Now, "20,00", "25,00", G, "", "Ana Anić", "Kupac A");
+                Dok(dops, "FISKALNIRAČUN", "7/1/1", DateTime.Now, "40,00", "50,00", K, "VISA", "Ana Anić", "Kupac A");
+                var f = new Blagajna(dops);
+                f.Show();
+                P<DateTimePicker>(f, "dtpVodiSeOd").Value = new DateTime(2024, 1, 1);
+                P<TextBox>(f, "tbPocetnoStanje").Text = "150";
+                Klik(f, "SpremiPocetno_Click");
+                Label stanje = P<Label>(f, "lblStanje");
+                Assert.Contains("Gotovina do danas : 120,00 €", stanje.Text);
+                Assert.Contains("Gotovina danas : 25,00 €", stanje.Text);
+                Assert.EndsWith("Stanje blagajne : 295,00 €", stanje.Text);
+
+                // The first deposit takes the place of the starting balance (SpremiUplatu sets it to 0).
+                P<DateTimePicker>(f, "dtpUplata").Value = new DateTime(2024, 2, 1);
+                P<TextBox>(f, "tbUplata").Text = "200";
+                Klik(f, "DodajUplatu_Click");
+                DataGridView uplate = P<DataGridView>(f, "dgvUplate");
+                Assert.Equal(new[] { "1 | 01.02.2024 | 200,00 €" }, Redci(uplate));
+                Assert.EndsWith("Stanje blagajne : 345,00 €", stanje.Text);
+
+                uplate.CurrentCell = uplate.Rows[0].Cells[0];
+                Klik(f, "ObrisiUplatu_Click");
+                Assert.Empty(Redci(uplate));
+                Assert.EndsWith("Stanje blagajne : 145,00 €", stanje.Text);
+                Assert.Equal("0,00 €", P<TextBox>(new Blagajna(dops), "tbPocetnoStanje").Text);
+            }
+        }
+
+        [Fact]
+        public void Rekapitulacija_dan_s_najboljim_danom_i_godina()
+        {
+            using (new RadnaMapa())
+            {
+                var f = new Rekapitulacija(Baza());
+                f.Show();
+                Klik(f, "lblDnevna_Click");
+                P<DateTimePicker>(f, "dtpDatum").Value = new DateTime(2024, 3, 5);
+                var tekst = new Func<string, string>(ime => P<Label>(f, ime).Text);
+                Assert.Equal(new[] { "2", "2", "05.03.2024.", "1", "999,00 €", "3", "130,00 €", "05.03.2024.", "1", "200,00 €" },
+                    new[] { "lblbNaloga", "lblNNb", "lblNNd", "lblbPonuda", "lblPIznos", "lblbFracuna", "lblFiznos", "lblNFd", "lblbTracuna", "lblTiznos" }.Select(tekst));
+
+                Klik(f, "lblGodina_Click");
+                P<ComboBox>(f, "cbMjeseci").SelectedItem = "2024";
+                Assert.Equal(new[] { "200,00 €", "170,00 €", "Ukupno : 370,00 €" }, new[] { "faktTrans", "faktFisk", "lblUkupno" }.Select(tekst));
+            }
+        }
+
+        [Fact]
+        public void GrafStat_promet_po_placanjima_i_djelatnicima_za_period()
+        {
+            using (new RadnaMapa())
+            {
+                var f = new GrafStat(Baza());
+                P<DateTimePicker>(f, "dtpOd").Value = new DateTime(2024, 3, 1);
+                P<DateTimePicker>(f, "dtpDo").Value = new DateTime(2024, 3, 31);
+                Klik(f, "Prikazi_Click");
+                var tocke = new Func<string, IEnumerable<string>>(graf => P<Chart>(f, graf).Series[0].Points.Select(t => t.XValue + t.Label));
+                Assert.Equal(new[] { "Transakcijski : 200,00 €", "Gotovina : 90,00 €", "Kartice : 50,00 €", "Storno kartica : 0,00 €", "Storno gotovine : -20,00 €" }, tocke("chartPromet"));
+                Assert.Equal(new[] { "Ivo Ivić250,00 €", "Ana Anić110,00 €" }, tocke("chartDjelatnici"));
+            }
+        }
+
+        [Fact]
+        public void UsporedbaPoMjesecima_odabrana_i_prethodna_godina()
+        {
+            using (new RadnaMapa())
+            {
+                var f = new UsporedbaPoMjesecima(Baza());
+                Assert.Equal("2024", P<ComboBox>(f, "cbGodina").Text);
+                var mjeseci = P<Chart>(f, "chart1").Series["Series1"].Points;
+                Assert.Equal(12, mjeseci.Count);
+                Assert.Equal(new[] { 340d, 30d }, new[] { mjeseci[2].YValue, mjeseci[4].YValue });
+                Assert.Equal(new[] { "120,00 €", "50,00 €", "200,00 €", "Ukupno : 370,00 €", "70,00 €", "Ukupno : 70,00 €" },
+                    new[] { "lblGotovinaTekuca", "lblKarticnoTekuca", "lblTransakcijskiTekuca", "lblUkupnoTekuca", "lblKarticnoPrethodna", "lblUkupnoPrethodna" }.Select(l => P<Label>(f, l).Text));
+            }
+        }
+
+        [Fact]
+        public void UsporedbaKvartala_kvartali_odabrane_i_prethodne_godine()
+        {
+            using (new RadnaMapa())
+            {
+                var f = new UsporedbaKvartala(Baza());
+                string nula = "0,00 €";
+                Assert.Equal(new[] {
+                    "1. kvartal 2023. | 0,00 € | 70,00 € | 0,00 € | 70,00 €", "2. kvartal 2023. | 0,00 € | 0,00 € | 0,00 € | 0,00 €", "3. kvartal 2023. | 0,00 € | 0,00 € | 0,00 € | 0,00 €", "4. kvartal 2023. | 0,00 € | 0,00 € | 0,00 € | 0,00 €",
+                    "1. kvartal 2024. | 90,00 € | 50,00 € | 200,00 € | 340,00 €", "2. kvartal 2024. | 30,00 € | 0,00 € | 0,00 € | 30,00 €", "3. kvartal 2024. | 0,00 € | 0,00 € | 0,00 € | 0,00 €", "4. kvartal 2024. | 0,00 € | 0,00 € | 0,00 € | 0,00 €" },
+                    Redci(P<DataGridView>(f, "dgvKvartali")));
+                Assert.Equal(new[] { 70d, 0, 0, 0 }, P<Chart>(f, "chart1").Series[0].Points.Select(t => t.YValue));
+            }
+        }
+
+        [Fact]
+        public void StatistikaRadnika_promet_djelatnika_u_periodu_bez_storna_i_ponuda()
+        {
+            using (new RadnaMapa())
+            {
+                var f = new OdabirDatuma("STATISTIKA RADNIKA", Baza());
+                Assert.Equal("STATISTIKA RADNIKA", f.Text);
+                P<DateTimePicker>(f, "dtpOd").Value = new DateTime(2024, 3, 5);
+                P<DateTimePicker>(f, "dtpDo").Value = new DateTime(2024, 3, 6);
+                Klik(f, "Prikazi_Click");
+                Assert.Equal(new[] { "Ivo Ivić | 250,00 €", "Ana Anić | 110,00 €" }, Redci(P<DataGridView>(f, "dgvRadnici")));
+            }
+        }
+
+        [Fact]
+        public void StatistikaUsluga_kolicina_i_iznos_usluga_u_periodu()
+        {
+            using (new RadnaMapa())
+            {
+                var f = new StatistikaUsluga(Baza(), new DateTime(2024, 3, 1, 0, 0, 1).Ticks, new DateTime(2024, 3, 31, 23, 59, 59).Ticks);
+                Assert.Equal(new[] { "Zamjena ulja | 2,00 | 70,00 €" }, Redci(P<DataGridView>(f, "dgvUsluge")));
+                P<DateTimePicker>(f, "dtpOd").Value = new DateTime(2024, 5, 1);
+                P<DateTimePicker>(f, "dtpDo").Value = new DateTime(2024, 5, 31);
+                Klik(f, "Prikazi_Click");
+                Assert.Equal(new[] { "Pranje | 3,00 | 30,00 €" }, Redci(P<DataGridView>(f, "dgvUsluge")));
+            }
+        }
+
+        [Fact]
+        public void PopisRacuna_dodaj_ne_placeni_zbroj_i_oznaci_placenim()
+        {
+            using (new RadnaMapa())
+            {
+                var dops = Baza();
+                var rdops = new Service_Manager.Baze.RacuniDatabase();
+                rdops.SpremiNoviRacun(new Dokument { DatumIzdavanja = new DateTime(2024, 3, 5).Ticks, Oznaka = "1/1/1", Godina = "2024", Stranka = new Stranka { Naziv = "Tvrtka B" }, Datum = "05.03.2024.", Ukupno = "200,00 €" });
+                var popis = new PopisRacuna(rdops, dops);
+                Klik(popis, "pbDodaj_Click");
+                var novi = Application.OpenForms.OfType<NoviNePlaceni>().Single();
+                P<ComboBox>(novi, "cbStranke").Text = "Kupac A";
+                P<TextBox>(novi, "tbOznaka").Text = "9/1/1";
+                P<DateTimePicker>(novi, "dtpDatum").Value = new DateTime(2024, 3, 10);
+                P<TextBox>(novi, "tbIznos").Text = "125,55";
+                Klik(novi, "Spremi_Click");
+                Assert.True(novi.IsDisposed);
+                DataGridView dgv = P<DataGridView>(popis, "dgv");
+                Assert.Equal(new[] { "1 | 05.03.2024. | 1/1/1 | Tvrtka B | 200,00 € | NE PLAĆEN", "2 | 10.03.2024. | 9/1/1 | Kupac A | 125,55 € | NE PLAĆEN" }, Redci(dgv));
+                Assert.Equal("325,55 €", P<Label>(popis, "lblUkupno").Text);
+
+                var isti = new NoviNePlaceni(dops, rdops, popis);
+                P<TextBox>(isti, "tbOznaka").Text = "9/1/1";
+                P<DateTimePicker>(isti, "dtpDatum").Value = new DateTime(2024, 3, 10);
+                Assert.Equal(new[] { "Račun 9/1/1 iz 2024. godine već postoji u popisu." }, Poruke.Uhvati(() => Klik(isti, "Spremi_Click")));
+
+                popis.GetType().GetMethod("dgv_CellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(popis, new object[] { null, new DataGridViewCellEventArgs(0, 0) });
+                Assert.Equal(new[] { "Promjene uspješno spremljene." }, Poruke.Uhvati(() => Klik(popis, "pbOznaci_Click")));
+                Assert.Equal("125,55 €", P<Label>(popis, "lblUkupno").Text);
+                Assert.Equal(new[] { "9/1/1" }, rdops.DohvatiSve().Select(d => d.Oznaka));
+            }
+        }
+
+        [Fact]
+        public void IzvjestajZaKnjigovodstvo_pdf_sa_zbrojevima_perioda_i_zip_racuna()
+        {
+            using (var mapa = new RadnaMapa())
+            {
+                var f = new MjesecniIzvjestaji(Baza());
+                P<DateTimePicker>(f, "dtpOd").Value = new DateTime(2024, 3, 1);
+                P<DateTimePicker>(f, "dtpDo").Value = new DateTime(2024, 3, 31);
+                P<CheckBox>(f, "chbZipRacuna").Checked = true;
+                string pdf = Path.Combine(mapa.Put, "izvjestaj.pdf");
+                var poruke = Poruke.Uhvati(() => Spremi(P<SaveFileDialog>(f, "saveFileDialog1"), pdf, () => Klik(f, "IzradaIzvjestaja_Click")));
+                Assert.StartsWith("ZIP datoteka sa svim izdanim računima", poruke.Last());
+                string tekst = PdfTekst(pdf);
+                foreach (string redak in new[] { @"Gotovina\s+72,00\s+18,00\s+90,00", @"Kartice\s+40,00\s+10,00\s+50,00", @"Trans\. račun\s+160,00\s+40,00\s+200,00", @"Ukupno\s+272,00\s+68,00\s+340,00",
+                    @"VISA\s+40,00\s+10,00\s+50,00", @"UKUPNO :\s+3\s+90,00", @"Kupac A\s+90,00", @"Tvrtka B\s+200,00" })
+                    Assert.Matches(redak, tekst);
+                using (var zip = ZipFile.OpenRead(Path.ChangeExtension(pdf, ".zip")))
+                    Assert.Equal(new[] { "FISKALNIRAČUN 1-1-1.pdf", "FISKALNIRAČUN 2-1-1.pdf", "FISKALNIRAČUN 3-1-1.pdf", "FISKALNIRAČUN 4-1-1.pdf", "RAČUN 1-1-1.pdf" }, zip.Entries.Select(e => e.Name).OrderBy(n => n, StringComparer.Ordinal));
+            }
+        }
+
+        [Fact]
+        public void SkladisteNaDan_stanje_prije_i_nakon_prodaje()
+        {
+            using (var mapa = new RadnaMapa())
+            {
+                var f = new SkladisteNaDan(Baza());
+                foreach (var dan in new[] { new { Datum = new DateTime(2024, 3, 4), Kol = "5,00" }, new { Datum = new DateTime(2024, 3, 5), Kol = "3,00" } })
+                {
+                    P<DateTimePicker>(f, "dtpDatum").Value = dan.Datum;
+                    string pdf = Path.Combine(mapa.Put, dan.Datum.Day + ".pdf");
+                    var poruke = Poruke.Uhvati(() => Spremi(P<SaveFileDialog>(f, "saveFileDialog1"), pdf, () => Klik(f, "Izradi_Click")));
+                    Assert.StartsWith("Izvještaj je uspješno spremljen", poruke.Last());
+                    Assert.Matches(@"Filter - Kat\.Br\. : F1\s+Količina : " + dan.Kol + " ", PdfTekst(pdf));
+                }
             }
         }
     }
