@@ -73,6 +73,11 @@ namespace Service_Manager
 
 		private Panel pnlKontrole;
 
+		public void Namjesti_KPD(string kpd)
+		{
+			DOPS.Spremi_KPD_Vrijednosti(new List<Artikal>() { new Artikal() { Kataloski = tbKataloski.Text, Naziv = tbNaziv.Text, KPD = kpd } });
+		}
+
 		public JedanDio(Dio odabraniDio, DatabaseOperations DOPS, Pregled_skladišta PS, NovaPrimka NP)
 		{
 			this.InitializeComponent();

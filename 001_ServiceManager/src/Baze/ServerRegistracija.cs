@@ -129,6 +129,29 @@ namespace Service_Manager.Baze
             }
         }
         /// <summary>
+        /// Sprema poštanski broj, grad i naselje na server (RadnoBrisi, uvoz iz Excela).
+        /// </summary>
+        internal bool Spremi_Mjesto_i_postanski(Mjesto mjesto)
+        {
+            try
+            {
+                query = "INSERT INTO Mjesta(Postanski,Grad,Naselje) VALUES(@Postanski,@Grad,@Naselje);";
+                conn.Close();
+                conn.Open();
+                command = new MySqlCommand(query, conn);
+                command.Parameters.AddWithValue("@Postanski", Vrijednost(mjesto.Postanski));
+                command.Parameters.AddWithValue("@Grad", Vrijednost(mjesto.Grad));
+                command.Parameters.AddWithValue("@Naselje", Vrijednost(mjesto.Naselje));
+                bool spremljeno = command.ExecuteNonQuery() > 0;
+                conn.Close();
+                return spremljeno;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+        /// <summary>
         /// Izrvašava komandu sa <see cref="command"/> i <see cref="query"/>
         /// </summary>
         private void IzvrsiKomandu(params MySqlParameter[] parametri)
