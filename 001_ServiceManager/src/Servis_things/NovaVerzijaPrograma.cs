@@ -70,8 +70,8 @@ namespace Service_Manager.Servis_things
             {
                 // POKRETANJE PROGRAMA ZA AZURIRANJE ... PROGRAM KOJI CE SE POKRENUTI MORA BITI U PODMAPI MAPE U KOJOJ SE NALAZI OVAJ PROGRAM
                 path = Application.ExecutablePath;
-                path = path.Remove(path.LastIndexOf("\\"), path.Length - path.LastIndexOf("\\"));
-                path = path + "\\_Azuriranje\\Ažuriranje\\bin\\Debug\\Ažuriranje.exe";
+                path = Path.GetDirectoryName(path);
+                path = Path.Combine(path, "_Azuriranje", "Ažuriranje", "bin", "Debug", "Ažuriranje.exe");
                 System.Diagnostics.Process.Start(path);
                 Application.Exit();
                 Environment.Exit(0);
