@@ -40,8 +40,9 @@ namespace Service_Manager
             Licenca l = LicDatabaseOperations.StvoriLicencu(tbLicenca.Text);
             ProvjeraLicence PL = new ProvjeraLicence(l, form1, tvrtka ?? DOPS.DohvatiPodatkeTvrtke(), this);
             PL.Zapocni_Registraciju_Licence();
-            // Registrirana licenca se odmah provjerava; kad je aktivna provjera zatvara ovaj prozor.
-            if (new LicDatabaseOperations().DohvatiLicencu().Oznaka == l.Oznaka) { PL.ZapocniProvjeru(); }
+            // Spremljena (registrirana) licenca se odmah provjerava; kad je aktivna provjera zatvara ovaj prozor.
+            Licenca instalirana = new LicDatabaseOperations().DohvatiLicencu();
+            if (instalirana.Oznaka == l.Oznaka) { new ProvjeraLicence(instalirana, form1, tvrtka ?? DOPS.DohvatiPodatkeTvrtke(), this).ZapocniProvjeru(); }
         }
 
         internal void Osvjezi_RTB_tekst(string poruka)
