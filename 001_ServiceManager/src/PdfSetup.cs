@@ -170,7 +170,9 @@ namespace Service_Manager
             }
             catch (Exception)
             {
-
+                // Without layout settings (postavke null) the footer is skipped; the text block
+                // opened above must still be closed, or the page cannot be finished.
+                cb.EndText();
             }
             
         }
