@@ -153,6 +153,11 @@ namespace Service_Manager
             }
             catch (Exception er)
             {
+                if (er.Message.Contains("no such table: Raspored"))
+                {
+                    NapraviBazuRaspored();
+                    return Provjeri_dali_raspored_gazi_neki_termin(datum, mehanicar, pravoVrijeme, trajanje);
+                }
                 MessageBox.Show("Greška prilikom provjere rasporeda."
                 + Environment.NewLine + er.Message);
             }

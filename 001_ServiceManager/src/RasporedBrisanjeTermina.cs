@@ -70,7 +70,7 @@ namespace Service_Manager
         /// </summary>
         private void RasporedBrisanjeTermina_FormClosing(object sender, FormClosingEventArgs e)
         {
-            raspored.OdblokirajRaspored();
+            raspored?.OdblokirajRaspored();
         }
     }
 }

@@ -1,33 +1,18 @@
-using System.Windows.Forms;
 using Service_Manager.Servis_things;
 
 namespace Service_Manager
 {
-    public partial class RasporedNoviTermin : Form
+    /// <summary>
+    /// Quick entry of a new appointment in a chosen slot: the appointment form without colour, parts and
+    /// services, which keep their defaults and can be set later through Izmjeni.
+    /// </summary>
+    public class RasporedNoviTermin : NoviRaspored
     {
-        private RasporedNovo rasporedNovo;
-        private DatabaseOperations DOPS;
-        private string datum;
-        private string sat;
-        private string nazivMehanicara;
-        private RadnoVrijeme radnoVrijeme;
-        private RasporedDetaljanPregled rasporedDetaljanPregled;
-
         public RasporedNoviTermin(RasporedNovo rasporedNovo, DatabaseOperations DOPS, string datum, string sat, string nazivMehanicara, RadnoVrijeme radnoVrijeme, RasporedDetaljanPregled rasporedDetaljanPregled)
+            : base(DOPS, null, rasporedNovo, nazivMehanicara, datum, sat, radnoVrijeme, rasporedDetaljanPregled)
         {
-            InitializeComponent();
-            this.rasporedNovo = rasporedNovo;
-            this.DOPS = DOPS;
-            this.datum = datum;
-            this.sat = sat;
-            this.nazivMehanicara = nazivMehanicara;
-            this.radnoVrijeme = radnoVrijeme;
-            this.rasporedDetaljanPregled = rasporedDetaljanPregled;
-        }
-
-        private void InitializeComponent()
-        {
-            Text = "Novi termin";
+            tlpDetalji.Visible = false;
+            Name = "RasporedNoviTermin";
         }
     }
 }
