@@ -767,15 +767,15 @@ namespace Service_Manager
             // The checks run in order: certificate, then premises and device marks, then company
             // OIB, then operator. Only the first missing setting is reported, and the fiscal
             // invoice form opens only when all of them pass.
-            if (ps.CertifikatPassword == "" || ps.CertifikatPutanja == "")
+            if (string.IsNullOrEmpty(ps.CertifikatPassword) || string.IsNullOrEmpty(ps.CertifikatPutanja))
             {
                 MessageBox.Show("Prije izdavanja fiskalnog računa potrebno je namjestiti postavke. " + Environment.NewLine + Environment.NewLine + "Postavke - Fiskalizacija.");
             }
-            else if (ps.NP == "" || ps.PP == "")
+            else if (string.IsNullOrEmpty(ps.NP) || string.IsNullOrEmpty(ps.PP))
             {
                 MessageBox.Show("Prije izdavanja fiskalnog računa namjestite oznaku poslovnog prostora i oznaku naplatnog uređaja. " + Environment.NewLine + Environment.NewLine + "Postavke - Fiskalizacija.");
             }
-            else if (tvrtka.Oib == "")
+            else if (string.IsNullOrEmpty(tvrtka.Oib))
             {
                 MessageBox.Show("Prije izdavanja fiskalnog računa unesite OIB tvrtke. " + Environment.NewLine + Environment.NewLine + "Postavke - Postavke tvrtke.");
             }

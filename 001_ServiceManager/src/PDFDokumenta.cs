@@ -224,10 +224,7 @@ namespace Service_Manager
                 // The image is written to a QR subfolder next to the executable and read back
                 // straight away. The file is overwritten on every document, and if the folder is
                 // missing, Save throws and only the message box appears.
-                int index = path.LastIndexOf("\\");
-                path = path.Remove(index, path.Length - index);
-
-                path = path + "\\QR\\qrSlika.png";
+                path = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(path), "QR", "qrSlika.png");
                 try
                 {
                     string textZaQR = GenerirajQRCodePodatke(dokument);

@@ -2447,7 +2447,7 @@ namespace Service_Manager
         private string DohvatiPEMDatoteku()
         {
             string path = Application.ExecutablePath;
-            path = path.Remove(path.LastIndexOf("\\"), path.Length - path.LastIndexOf("\\"));
+            path = System.IO.Path.GetDirectoryName(path);
             path += "\\PEM\\certifikati.pem";
 
             return path;

@@ -163,7 +163,7 @@ namespace Service_Manager.Servis_things
             string path = System.Windows.Forms.Application.ExecutablePath;
             // Cuts the executable name from the path, leaving its folder without a trailing
             // backslash.
-            path = path.Remove(path.LastIndexOf("\\"), path.Length - path.LastIndexOf("\\"));
+            path = System.IO.Path.GetDirectoryName(path);
             path += "\\PEM\\certifikati.pem";
             return path;
         }
