@@ -441,9 +441,9 @@ namespace Service_Manager
             if (dokument != null)
             {
                 string processPath = Application.ExecutablePath;
-                var lastIndex = processPath.LastIndexOf("\\");
+                var lastIndex = processPath.LastIndexOf(System.IO.Path.DirectorySeparatorChar);
                 processPath = processPath.Remove(lastIndex, processPath.Length - lastIndex);
-                processPath = processPath + "\\xPrint\\temp.pdf";
+                processPath = System.IO.Path.Combine(processPath, "xPrint", "temp.pdf");
 
                 string outputPDFpath = processPath;
 
@@ -556,8 +556,8 @@ namespace Service_Manager
             {
                 string processPath = Application.ExecutablePath;
                 // Strips the executable name to get its folder.
-                processPath = processPath.Remove(processPath.LastIndexOf("\\"), processPath.Length - processPath.LastIndexOf("\\"));
-                processPath = processPath + "\\xPrint\\" + dokument.VrstaDokumenta + " " + dokument.Oznaka.Replace("/", "-") + ".pdf";
+                processPath = System.IO.Path.GetDirectoryName(processPath);
+                processPath = System.IO.Path.Combine(processPath, "xPrint", dokument.VrstaDokumenta + " " + dokument.Oznaka.Replace("/", "-") + ".pdf");
 
                 bool pdv;
                 if (dokument.VrstaDokumenta == "RAČUN")

@@ -296,10 +296,10 @@ namespace Service_Manager
                 // Same path construction as for the QR image; the barcode PNG is overwritten for
                 // every document.
                 string path = Application.ExecutablePath;
-                int index = path.LastIndexOf("\\");
+                int index = path.LastIndexOf(Path.DirectorySeparatorChar);
                 path = path.Remove(index, path.Length - index);
 
-                path = path + "\\QR\\barkodSlika.png";
+                path = Path.Combine(path, "QR", "barkodSlika.png");
                 barcode.SaveBarcodeToPngFile(path);
 
                 Image image = Image.GetInstance(path);

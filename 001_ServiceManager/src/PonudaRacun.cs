@@ -1234,15 +1234,8 @@ namespace Service_Manager
                         double renderirajForm = double.Parse(trrenutnaVrijednost, CultureInfo.CurrentCulture);
                         double tmp = 0;
 
-                        // When adding a line, the discount is built up incrementally. The old
-                        // discount label plus the current line's discount, read from the
-                        // still-filled entry boxes, gives the new value. DodajStavkuUDGV must
-                        // therefore call this before VratiNaDodavanjeStavke resets those boxes.
-                        if (!izmjenaStavke)
-                        {
-                            tmp = IzracunajRabat() + renderirajForm;
-                        }
-                        else
+                        // The discount is the gross less the line totals, so it stays right when
+                        // a whole-document or customer discount rewrites every line.
                         {
                             double zbrajanje = 0;
 
@@ -2189,11 +2182,11 @@ namespace Service_Manager
                 if (noviDokument != null && noviDokument != new Dokument())
                 {
                     string path = Application.ExecutablePath;
-                    int lastSplit = path.LastIndexOf("\\");
+                    int lastSplit = path.LastIndexOf(System.IO.Path.DirectorySeparatorChar);
                     // Cuts the executable name off, leaving its folder. The PDF is written to
                     // xPrint\temp.pdf under that folder and overwritten on every print.
                     path = path.Remove(lastSplit, path.Length - lastSplit);
-                    path += @"\xPrint\temp.pdf";
+                    path = System.IO.Path.Combine(path, "xPrint", "temp.pdf");
 
                     string pth = path;
 
@@ -2282,10 +2275,10 @@ namespace Service_Manager
             }
 
             string path = Application.ExecutablePath;
-            path = path.Remove(path.LastIndexOf("\\"), path.Length - path.LastIndexOf("\\"));
+            path = System.IO.Path.GetDirectoryName(path);
             // The PDF for mail goes into the xPrint folder, named after the type and mark, with
             // '/' replaced by '-'.
-            path = path + "\\xPrint\\" + noviDokument.VrstaDokumenta + " " + noviDokument.Oznaka.Replace("/", "-") + ".pdf";
+            path = System.IO.Path.Combine(path, "xPrint", noviDokument.VrstaDokumenta + " " + noviDokument.Oznaka.Replace("/", "-") + ".pdf");
 
             bool racun = noviDokument.VrstaDokumenta == "RAČUN" ? true : false;
 
