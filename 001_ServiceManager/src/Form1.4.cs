@@ -171,10 +171,10 @@ namespace Service_Manager
             if (dgvStranke.Rows.Count > 0)
             {
                 // The vehicle list is rebuilt from the owner key in column 1 of the selected
-                // customer row.
+                // customer row; under Mono that cell is still empty while the row is being added.
                 if (dgvStranke.CurrentCell.RowIndex != -1)
                 {
-                    List<Vozilo> voz = DOPS.DohvatiVozilaStranke(dgvStranke.Rows[dgvStranke.CurrentCell.RowIndex].Cells[1].Value.ToString());
+                    List<Vozilo> voz = DOPS.DohvatiVozilaStranke(dgvStranke.Rows[dgvStranke.CurrentCell.RowIndex].Cells[1].Value + "");
                     this.dgvVozilaStranke.Rows.Clear();
                     for (int i = 0; i < voz.Count; i++)
                     {

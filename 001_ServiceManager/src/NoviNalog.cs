@@ -384,7 +384,8 @@ namespace Service_Manager
 
         /// <summary>
         /// Called by the vehicle selection window. It replaces all vehicle fields and opens the
-        /// reminder window when this customer and vehicle have an active reminder.
+        /// reminder window when this customer and vehicle have an active reminder, which it keeps
+        /// for the reminder panel.
         /// </summary>
         public void NapuniPodatkeVozila(Vozilo v)//iz pozivatelja se označilo vozilo i ono se stavlja u parametre
         {
@@ -399,7 +400,7 @@ namespace Service_Manager
             this.tbGodiste.Text = this.odabranoVozilo.Godiste;
             this.tbPredao.Text = this.cbNarucitelj.Text;
             this.tbKilometri.Focus();
-            Podsjetnik podsjetnik = DOPS.provjeriImaLiPodsjetnika(this.cbNarucitelj.Text, v);
+            podsjetnik = DOPS.provjeriImaLiPodsjetnika(this.cbNarucitelj.Text, v);
             if(podsjetnik != null)
             {
                 Novi_podsjetnik np = new Novi_podsjetnik(DOPS, this.cbNarucitelj.Text, v, this.tbRn.Text, podsjetnik,this.forma);
@@ -790,11 +791,11 @@ namespace Service_Manager
                 if (this.DOPS.SpremiNalog(n))
                 {
                     string path = Application.ExecutablePath;
-                    int ind = path.LastIndexOf("\\");
+                    int ind = path.LastIndexOf(System.IO.Path.DirectorySeparatorChar);
                     // The temporary PDF is placed in an xPrint folder beside the executable. For
                     // example C:\App\app.exe gives C:\App\xPrint\temp.pdf. Every print overwrites
                     // the same file.
-                    path = path.Remove(ind, path.Length - ind) + "\\xPrint\\temp.pdf";
+                    path = System.IO.Path.Combine(path.Remove(ind, path.Length - ind), "xPrint", "temp.pdf");
                     string tempPath = path;
                     PDFNaloga p = new PDFNaloga();
                     string napomena = DOPS.DohvatiNapomenuNaloga();
@@ -820,7 +821,7 @@ namespace Service_Manager
                                         info.CreateNoWindow = true;
                                         info.WindowStyle = ProcessWindowStyle.Hidden;
                                         info.UseShellExecute = true;
-                                        Process.Start(info);
+                                        Process.Start(ShellIspis.Prilagodi(info));
                                         Process.GetCurrentProcess().Close();
                                     }
 
@@ -833,7 +834,7 @@ namespace Service_Manager
                                     info.CreateNoWindow = true;
                                     info.WindowStyle = ProcessWindowStyle.Hidden;
                                     info.UseShellExecute = true;
-                                    Process.Start(info);
+                                    Process.Start(ShellIspis.Prilagodi(info));
                                     Process.GetCurrentProcess().Close();
                                 }
 
@@ -941,8 +942,8 @@ namespace Service_Manager
         public void PrazanNalog_Click(object sender, EventArgs e)
         {
             string path = Application.ExecutablePath;
-            int ind = path.LastIndexOf("\\");
-            path = path.Remove(ind, path.Length - ind) + "\\xPrint\\temp.pdf";
+            int ind = path.LastIndexOf(System.IO.Path.DirectorySeparatorChar);
+            path = System.IO.Path.Combine(path.Remove(ind, path.Length - ind), "xPrint", "temp.pdf");
             string tempPath = path;
             PDFNaloga p = new PDFNaloga();
             string napomena = DOPS.DohvatiNapomenuNaloga();
@@ -967,7 +968,7 @@ namespace Service_Manager
                                 info.CreateNoWindow = true;
                                 info.WindowStyle = ProcessWindowStyle.Hidden;
                                 info.UseShellExecute = true;
-                                Process.Start(info);
+                                Process.Start(ShellIspis.Prilagodi(info));
                                 Process.GetCurrentProcess().Close();
                             }
 
@@ -980,7 +981,7 @@ namespace Service_Manager
                             info.CreateNoWindow = true;
                             info.WindowStyle = ProcessWindowStyle.Hidden;
                             info.UseShellExecute = true;
-                            Process.Start(info);
+                            Process.Start(ShellIspis.Prilagodi(info));
                             Process.GetCurrentProcess().Close();
                         }
 

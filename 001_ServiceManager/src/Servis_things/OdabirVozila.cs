@@ -1,8 +1,13 @@
+using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace Service_Manager.Servis_things
 {
+    /// <summary>
+    /// Lists the customer's vehicles for the order form. The chosen one fills the order's vehicle
+    /// fields; a vehicle added here through NovoVozilo comes back through DodajVozilo.
+    /// </summary>
     public partial class OdabirVozila : Form
     {
         private DatabaseOperations DOPS;
@@ -17,15 +22,44 @@ namespace Service_Manager.Servis_things
             this.vozilaStranke = vozilaStranke;
             this.noviNalog = noviNalog;
             this.nazivStranke = nazivStranke;
+            lblStranka.Text = "Vozila stranke " + nazivStranke;
+            foreach (Vozilo v in vozilaStranke) dgv.Rows.Add(v.Proizvodac, v.Model, v.Tip, v.Registracija, v.Sasija, v.Godiste);
         }
 
         public void DodajVozilo(Vozilo vozilo)
         {
+            vozilaStranke.Add(vozilo);
+            dgv.Rows.Add(vozilo.Proizvodac, vozilo.Model, vozilo.Tip, vozilo.Registracija, vozilo.Sasija, vozilo.Godiste);
         }
+
+        private void Odaberi_Click(object sender, EventArgs e)
+        {
+            if (dgv.CurrentRow == null) { MessageBox.Show("Odaberite vozilo klikom na red u kojem se vozilo nalazi."); return; }
+            noviNalog.NapuniPodatkeVozila(vozilaStranke[dgv.CurrentRow.Index]);
+            // Confirms the choice on the order form, which then shows the vehicle's active reminder.
+            noviNalog.OdabranoVozilo_Click(null, EventArgs.Empty);
+            Close();
+        }
+
+        private void DodajNovoVozilo_Click(object sender, EventArgs e)
+        {
+            new NovoVozilo(DOPS, null, null, nazivStranke, noviNalog, null, null, this).Show();
+        }
+
+        private Label lblStranka;
+        private DataGridView dgv;
 
         private void InitializeComponent()
         {
-            Text = "Odabir vozila";
+            Name = "OdabirVozila";
+            ObrazacNaloga.Postavi(this, "Odabir vozila", 700, 380);
+            lblStranka = ObrazacNaloga.Natpis(this, "", 20, 15);
+            dgv = ObrazacNaloga.Tablica(this, 20, 45, 660, 260, true, "Proizvođač", "Model", "Tip", "Registracija", "Šasija", "Godište");
+            dgv.CellDoubleClick += (s, e) => Odaberi_Click(s, e);
+            dgv.KeyDown += (s, e) => { if (e.KeyData == Keys.Enter) { e.SuppressKeyPress = e.Handled = true; Odaberi_Click(s, e); } };
+            ObrazacNaloga.Gumb(this, "Odaberi", 20, 325, Odaberi_Click);
+            ObrazacNaloga.Gumb(this, "Dodaj vozilo", 190, 325, DodajNovoVozilo_Click);
+            ObrazacNaloga.Gumb(this, "Zatvori", 530, 325, (s, e) => Close());
         }
     }
 }
