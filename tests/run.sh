@@ -3,6 +3,8 @@
 set -u
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
+# The printer stand-in (stubs/printer/xdg-open) receives what the program prints.
+export PATH="$PWD/../stubs/printer:$PATH"
 dotnet build -c Release Tests.csproj 2>&1 | grep -E ' error |Build succeeded|Warn.*as error' | sort -u
 [ "${PIPESTATUS[0]}" -eq 0 ] || { echo "build failed"; exit 1; }
 # The runner runs beside the tests, in their own AppDomain (the program reads its entry assembly) and with their config.

@@ -46,9 +46,9 @@ namespace Service_Manager
             if (nalog != null && nalog != new Nalog())
             {
                 string processPath = Application.ExecutablePath;
-                var lastIndex = processPath.LastIndexOf("\\");
+                var lastIndex = processPath.LastIndexOf(System.IO.Path.DirectorySeparatorChar);
                 processPath = processPath.Remove(lastIndex, processPath.Length - lastIndex);
-                processPath = processPath + "\\xPrint\\temp.pdf";
+                processPath = System.IO.Path.Combine(processPath, "xPrint", "temp.pdf");
 
                 string outputPDFpath = processPath;
 
@@ -83,7 +83,7 @@ namespace Service_Manager
                                         UseShellExecute = true
                                     };
 
-                                    Process.Start(printProcessInfo);
+                                    Process.Start(ShellIspis.Prilagodi(printProcessInfo));
 
                                     Process.GetCurrentProcess().Close();
 
@@ -102,7 +102,7 @@ namespace Service_Manager
                                     UseShellExecute = true
                                 };
 
-                                Process.Start(printProcessInfo);
+                                Process.Start(ShellIspis.Prilagodi(printProcessInfo));
 
                                 Process.GetCurrentProcess().Close();
                             }

@@ -39,7 +39,8 @@ namespace Service_Manager
                 // event reads these static values.
                 SetHeaderAndFooter2.SetClases2(tvrtka, font);
                 Document doc = new Document(PageSize.A4);
-                PdfWriter writer = PdfWriter.GetInstance(doc, new System.IO.FileStream(saveName, System.IO.FileMode.Create));
+                System.IO.FileStream izlaz = new System.IO.FileStream(saveName, System.IO.FileMode.Create);
+                PdfWriter writer = PdfWriter.GetInstance(doc, izlaz);
                 writer.PageEvent = new SetHeaderAndFooter2();
                 doc.Open();
                 Paragraph p = new Paragraph();
@@ -72,6 +73,9 @@ namespace Service_Manager
                     PostaviNapomenu(doc, canvas, napomenaNaloga);
                 #endregion
                 doc.Close();
+                // iTextSharp.LGPLv2.Core leaves the file open after Close; the next print would
+                // find temp.pdf still in use.
+                izlaz.Close();
                 return true;
             }
             catch (Exception ex)
