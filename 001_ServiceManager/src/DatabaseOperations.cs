@@ -29,9 +29,11 @@ namespace Service_Manager
         public DatabaseOperations()
         {
             Thread.CurrentThread.CurrentCulture = new CultureInfo("hr-HR");
-            Baze.NovaBaza.Stvori("Environment.sqlite");
+            bool nova = Baze.NovaBaza.Stvori("Environment.sqlite");
 
             Otvori_konekciju();
+            // the first open encrypts a new database; it is opened again with the password, as on every later start
+            if (nova) Otvori_konekciju();
 
         }
         #endregion

@@ -485,7 +485,7 @@ namespace Service_Manager
                                         UseShellExecute = true
                                     };
 
-                                    Process.Start(printProcessInfo);
+                                    Process.Start(ShellIspis.Prilagodi(printProcessInfo));
 
                                     Process.GetCurrentProcess().Close();
 
@@ -504,7 +504,7 @@ namespace Service_Manager
                                     UseShellExecute = true
                                 };
 
-                                Process.Start(printProcessInfo);
+                                Process.Start(ShellIspis.Prilagodi(printProcessInfo));
 
                                 Process.GetCurrentProcess().Close();
                             }

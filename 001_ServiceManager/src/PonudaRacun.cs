@@ -2217,7 +2217,7 @@ namespace Service_Manager
                                             WindowStyle = ProcessWindowStyle.Hidden,
                                             UseShellExecute = true
                                         };
-                                        Process.Start(process);
+                                        Process.Start(ShellIspis.Prilagodi(process));
                                         Process.GetCurrentProcess().Close();
                                     }
                                 }
@@ -2231,7 +2231,7 @@ namespace Service_Manager
                                         WindowStyle = ProcessWindowStyle.Hidden,
                                         UseShellExecute = true
                                     };
-                                    Process.Start(process);
+                                    Process.Start(ShellIspis.Prilagodi(process));
                                     Process.GetCurrentProcess().Close();
                                 }
 
