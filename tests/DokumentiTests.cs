@@ -263,6 +263,37 @@ namespace Tests
         }
 
         [Fact]
+        public void Transakcijski_racun_ispisan_dvaput_iz_obrasca_pa_iz_trazilice_stize_na_zamjenu_pisaca()
+        {
+            UMapi((f, dops) =>
+            {
+                string spool = Path.Combine(Environment.CurrentDirectory, "spool");
+                Environment.SetEnvironmentVariable("ISPIS_SPOOL", spool);
+                var t = new Timer { Interval = 100 };   // presses OK on each print dialog
+                t.Tick += (s, e) => { foreach (Form d in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "DialogForm").ToList()) ((Button)d.AcceptButton).PerformClick(); };
+                t.Start();
+                // Each print waits for its spool copy, as a printer takes temp.pdf before the next print rewrites it.
+                Action<object, string, int> ispisi = (o, handler, n) =>
+                {
+                    Assert.Empty(Poruke.Uhvati(() => Pozovi(o, handler, null, EventArgs.Empty)));
+                    var sat = Stopwatch.StartNew();
+                    while ((!Directory.Exists(spool) || Directory.GetFiles(spool).Length < n) && sat.ElapsedMilliseconds < 5000) System.Threading.Thread.Sleep(100);
+                };
+                try
+                {
+                    PonudaRacun p = Otvori(f, "TransakcijskiRacun_Click");
+                    DodajStavku(p, "F1", "Filter ulja", "1", "10,00", "0");
+                    ispisi(p, "Print_Click", 1);
+                    ispisi(p, "Print_Click", 2);
+                    Trazi(f, "TraziRacun_Click", null, "1 / POSL1 / 1");
+                    ispisi(f, "IspisiDokument_Click", 3);
+                    Assert.Equal(3, Directory.GetFiles(spool).Count(x => Alat("pdftotext", "\"" + x + "\" -").Contains("1 / POSL1 / 1")));
+                }
+                finally { t.Dispose(); Environment.SetEnvironmentVariable("ISPIS_SPOOL", null); }
+            });
+        }
+
+        [Fact]
         public void EMail_dokumenta_stize_s_PDF_om_a_obavijest_naloga_bez_privitka()
         {
             UMapi((f, dops) =>

@@ -78,7 +78,8 @@ namespace Service_Manager
                 SetHeaderAndFooter.SetClases(tvrtka, DOPS, font);
 
                 // inicijalizacija dokumenta
-                PdfWriter writer = PdfWriter.GetInstance(doc, new FileStream(saveName, FileMode.Create));
+                FileStream izlaz = new FileStream(saveName, FileMode.Create);
+                PdfWriter writer = PdfWriter.GetInstance(doc, izlaz);
                 writer.PageEvent = new SetHeaderAndFooter();
                 
                 //otvaranje kreiranog dokumenta za upis
@@ -149,6 +150,9 @@ namespace Service_Manager
                 }
 
                 doc.Close();
+                // iTextSharp.LGPLv2.Core leaves the file open after Close; the next print would
+                // find temp.pdf still in use.
+                izlaz.Close();
                 return true;
             }
             catch(Exception e)
