@@ -39,8 +39,20 @@ namespace Tests
         readonly string prethodna = Environment.CurrentDirectory;
         public string Put { get; } = Path.Combine(Path.GetTempPath(), "sm-test-" + Guid.NewGuid().ToString("N"));
 
+        /// <summary>Closes a MessageBox no test caught (after a second), so a run never hangs on one.</summary>
+        readonly Timer zaostale = new Timer { Interval = 1000 };
+
         public RadnaMapa()
         {
+            zaostale.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().FullName == "System.Windows.Forms.MessageBox+MessageBoxForm").ToList())
+                {
+                    Console.WriteLine("MessageBox left open: " + f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                    f.Close();
+                }
+            };
+            zaostale.Start();
             Directory.CreateDirectory(Put);
             string fontovi = Path.Combine(Put, "c:", "windows", "fonts");
             Directory.CreateDirectory(fontovi);
@@ -54,6 +66,7 @@ namespace Tests
 
         public void Dispose()
         {
+            zaostale.Dispose();
             Environment.CurrentDirectory = prethodna;
             try { Directory.Delete(Put, true); } catch (IOException) { } catch (UnauthorizedAccessException) { }
         }
