@@ -78,7 +78,8 @@ namespace Service_Manager
                 SetHeaderAndFooter.SetClases(tvrtka, DOPS, font);
 
                 // inicijalizacija dokumenta
-                PdfWriter writer = PdfWriter.GetInstance(doc, new FileStream(saveName, FileMode.Create));
+                FileStream izlaz = new FileStream(saveName, FileMode.Create);
+                PdfWriter writer = PdfWriter.GetInstance(doc, izlaz);
                 writer.PageEvent = new SetHeaderAndFooter();
                 
                 //otvaranje kreiranog dokumenta za upis
@@ -149,6 +150,9 @@ namespace Service_Manager
                 }
 
                 doc.Close();
+                // iTextSharp.LGPLv2.Core leaves the file open after Close; the next print would
+                // find temp.pdf still in use.
+                izlaz.Close();
                 return true;
             }
             catch(Exception e)
@@ -224,10 +228,7 @@ namespace Service_Manager
                 // The image is written to a QR subfolder next to the executable and read back
                 // straight away. The file is overwritten on every document, and if the folder is
                 // missing, Save throws and only the message box appears.
-                int index = path.LastIndexOf("\\");
-                path = path.Remove(index, path.Length - index);
-
-                path = path + "\\QR\\qrSlika.png";
+                path = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(path), "QR", "qrSlika.png");
                 try
                 {
                     string textZaQR = GenerirajQRCodePodatke(dokument);
@@ -296,10 +297,10 @@ namespace Service_Manager
                 // Same path construction as for the QR image; the barcode PNG is overwritten for
                 // every document.
                 string path = Application.ExecutablePath;
-                int index = path.LastIndexOf("\\");
+                int index = path.LastIndexOf(Path.DirectorySeparatorChar);
                 path = path.Remove(index, path.Length - index);
 
-                path = path + "\\QR\\barkodSlika.png";
+                path = Path.Combine(path, "QR", "barkodSlika.png");
                 barcode.SaveBarcodeToPngFile(path);
 
                 Image image = Image.GetInstance(path);
