@@ -151,7 +151,10 @@ namespace Tests
         {
             using (new RadnaMapa())
             {
-                var f = new Rekapitulacija(Baza());
+                var dops = Baza();
+                foreach (var kada in new[] { new DateTime(2024, 2, 10, 9, 0, 0), new DateTime(2024, 2, 29, 9, 0, 0), new DateTime(2024, 2, 29, 10, 0, 0) })
+                    Dok(dops, "FISKALNIRAČUN", kada.Day + kada.Hour + "/1/1", kada, "8,00", "10,00", G, "", "Ana Anić", "Kupac A");
+                var f = new Rekapitulacija(dops);
                 f.Show();
                 Klik(f, "lblDnevna_Click");
                 P<DateTimePicker>(f, "dtpDatum").Value = new DateTime(2024, 3, 5);
@@ -159,9 +162,13 @@ namespace Tests
                 Assert.Equal(new[] { "2", "2", "05.03.2024.", "1", "999,00 €", "3", "130,00 €", "05.03.2024.", "1", "200,00 €" },
                     new[] { "lblbNaloga", "lblNNb", "lblNNd", "lblbPonuda", "lblPIznos", "lblbFracuna", "lblFiznos", "lblNFd", "lblbTracuna", "lblTiznos" }.Select(tekst));
 
+                // The busiest day of a leap-year February is the 29th.
+                P<DateTimePicker>(f, "dtpDatum").Value = new DateTime(2024, 2, 10);
+                Assert.Equal(new[] { "1", "2", "29.02.2024." }, new[] { "lblbFracuna", "lblNFb", "lblNFd" }.Select(tekst));
+
                 Klik(f, "lblGodina_Click");
                 P<ComboBox>(f, "cbMjeseci").SelectedItem = "2024";
-                Assert.Equal(new[] { "200,00 €", "170,00 €", "Ukupno : 370,00 €" }, new[] { "faktTrans", "faktFisk", "lblUkupno" }.Select(tekst));
+                Assert.Equal(new[] { "200,00 €", "200,00 €", "Ukupno : 400,00 €" }, new[] { "faktTrans", "faktFisk", "lblUkupno" }.Select(tekst));
             }
         }
 

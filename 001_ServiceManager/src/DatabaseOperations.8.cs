@@ -744,13 +744,11 @@ namespace Service_Manager
                     if(i == 1)
                         maxDan = tempDatum.ToString("dd.MM.yyyy.");
 
-                    // Stops after day 28 in February and after day 30 in the thirty-day months.
-                    // Without the stop, new DateTime would throw for day 31 of April.
-                    if (i > 28 && tempDatum.Month == 2) break;
+                    // Stops after the last day of February (28 or 29) and after day 30 in the
+                    // thirty-day months. Without the stop, new DateTime would throw for day 31 of April.
+                    if (i > DateTime.DaysInMonth(tempDatum.Year, 2) && tempDatum.Month == 2) break;
                     else if (i > 30 && (tempDatum.Month == 4 || tempDatum.Month == 6 || tempDatum.Month == 9 || tempDatum.Month == 11)) break;
 
-                    // In a leap year day 29 of February is never reached, because of the check
-                    // above.
                     DateTime noviDan = new DateTime(tempDatum.Year, tempDatum.Month, i);
                     query = "SELECT COUNT(DISTINCT rbr) FROM Nalozi WHERE Datum=@datum;";
 
@@ -837,7 +835,7 @@ namespace Service_Manager
                     if (i == 1)
                         maxDan = tempDatum.ToString("dd.MM.yyyy.");
 
-                    if (i > 28 && tempDatum.Month == 2) break;
+                    if (i > DateTime.DaysInMonth(tempDatum.Year, 2) && tempDatum.Month == 2) break;
                     else if (i > 30 && (tempDatum.Month == 4 || tempDatum.Month == 6 || tempDatum.Month == 9 || tempDatum.Month == 11)) break;
 
                     DateTime noviDan = new DateTime(tempDatum.Year, tempDatum.Month, i);
@@ -916,7 +914,7 @@ namespace Service_Manager
                     if (i == 1)
                         maxDan = tempDatum.ToString("dd.MM.yyyy.");
 
-                    if (i > 28 && tempDatum.Month == 2) break;
+                    if (i > DateTime.DaysInMonth(tempDatum.Year, 2) && tempDatum.Month == 2) break;
                     else if (i > 30 && (tempDatum.Month == 4 || tempDatum.Month == 6 || tempDatum.Month == 9 || tempDatum.Month == 11)) break;
 
                     DateTime noviDan = new DateTime(tempDatum.Year, tempDatum.Month, i);
@@ -992,7 +990,7 @@ namespace Service_Manager
                     if (i == 1)
                         maxDan = tempDatum.ToString("dd.MM.yyyy.");
 
-                    if (i > 28 && tempDatum.Month == 2) break;
+                    if (i > DateTime.DaysInMonth(tempDatum.Year, 2) && tempDatum.Month == 2) break;
                     else if (i > 30 && (tempDatum.Month == 4 || tempDatum.Month == 6 || tempDatum.Month == 9 || tempDatum.Month == 11)) break;
 
                     DateTime noviDan = new DateTime(tempDatum.Year, tempDatum.Month, i);
