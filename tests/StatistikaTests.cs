@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
-using System.Globalization;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
@@ -120,29 +119,31 @@ namespace Tests
                 var dops = Baza();
                 Dok(dops, "FISKALNIRAČUN", "6/1/1", DateTime.Now, "20,00", "25,00", G, "", "Ana Anić", "Kupac A");
                 Dok(dops, "FISKALNIRAČUN", "7/1/1", DateTime.Now, "40,00", "50,00", K, "VISA", "Ana Anić", "Kupac A");
-                var f = new Blagajna(dops);
-                f.Show();
-                P<DateTimePicker>(f, "dtpVodiSeOd").Value = new DateTime(2024, 1, 1);
-                P<TextBox>(f, "tbPocetnoStanje").Text = "150";
-                Klik(f, "SpremiPocetno_Click");
-                Label stanje = P<Label>(f, "lblStanje");
-                Assert.Contains("Gotovina do danas : 120,00 €", stanje.Text);
-                Assert.Contains("Gotovina danas : 25,00 €", stanje.Text);
-                Assert.EndsWith("Stanje blagajne : 295,00 €", stanje.Text);
+                using (var f = new Blagajna(dops))
+                {
+                    f.Show();
+                    P<DateTimePicker>(f, "dtpVodiSeOd").Value = new DateTime(2024, 1, 1);
+                    P<TextBox>(f, "tbPocetnoStanje").Text = "150";
+                    Klik(f, "SpremiPocetno_Click");
+                    Label stanje = P<Label>(f, "lblStanje");
+                    Assert.Contains("Gotovina do danas : 120,00 €", stanje.Text);
+                    Assert.Contains("Gotovina danas : 25,00 €", stanje.Text);
+                    Assert.EndsWith("Stanje blagajne : 295,00 €", stanje.Text);
 
-                // The first deposit takes the place of the starting balance (SpremiUplatu sets it to 0).
-                P<DateTimePicker>(f, "dtpUplata").Value = new DateTime(2024, 2, 1);
-                P<TextBox>(f, "tbUplata").Text = "200";
-                Klik(f, "DodajUplatu_Click");
-                DataGridView uplate = P<DataGridView>(f, "dgvUplate");
-                Assert.Equal(new[] { "1 | 01.02.2024 | 200,00 €" }, Redci(uplate));
-                Assert.EndsWith("Stanje blagajne : 345,00 €", stanje.Text);
+                    // The first deposit takes the place of the starting balance (SpremiUplatu sets it to 0).
+                    P<DateTimePicker>(f, "dtpUplata").Value = new DateTime(2024, 2, 1);
+                    P<TextBox>(f, "tbUplata").Text = "200";
+                    Klik(f, "DodajUplatu_Click");
+                    DataGridView uplate = P<DataGridView>(f, "dgvUplate");
+                    Assert.Equal(new[] { "1 | 01.02.2024 | 200,00 €" }, Redci(uplate));
+                    Assert.EndsWith("Stanje blagajne : 345,00 €", stanje.Text);
+                    Assert.Equal("0,00 €", P<TextBox>(f, "tbPocetnoStanje").Text);
 
-                uplate.CurrentCell = uplate.Rows[0].Cells[0];
-                Klik(f, "ObrisiUplatu_Click");
-                Assert.Empty(Redci(uplate));
-                Assert.EndsWith("Stanje blagajne : 145,00 €", stanje.Text);
-                Assert.Equal("0,00 €", P<TextBox>(new Blagajna(dops), "tbPocetnoStanje").Text);
+                    uplate.CurrentCell = uplate.Rows[0].Cells[0];
+                    Klik(f, "ObrisiUplatu_Click");
+                    Assert.Empty(Redci(uplate));
+                    Assert.EndsWith("Stanje blagajne : 145,00 €", stanje.Text);
+                }
             }
         }
 
@@ -154,21 +155,23 @@ namespace Tests
                 var dops = Baza();
                 foreach (var kada in new[] { new DateTime(2024, 2, 10, 9, 0, 0), new DateTime(2024, 2, 29, 9, 0, 0), new DateTime(2024, 2, 29, 10, 0, 0) })
                     Dok(dops, "FISKALNIRAČUN", kada.Day + kada.Hour + "/1/1", kada, "8,00", "10,00", G, "", "Ana Anić", "Kupac A");
-                var f = new Rekapitulacija(dops);
-                f.Show();
-                Klik(f, "lblDnevna_Click");
-                P<DateTimePicker>(f, "dtpDatum").Value = new DateTime(2024, 3, 5);
-                var tekst = new Func<string, string>(ime => P<Label>(f, ime).Text);
-                Assert.Equal(new[] { "2", "2", "05.03.2024.", "1", "999,00 €", "3", "130,00 €", "05.03.2024.", "1", "200,00 €" },
-                    new[] { "lblbNaloga", "lblNNb", "lblNNd", "lblbPonuda", "lblPIznos", "lblbFracuna", "lblFiznos", "lblNFd", "lblbTracuna", "lblTiznos" }.Select(tekst));
+                using (var f = new Rekapitulacija(dops))
+                {
+                    f.Show();
+                    Klik(f, "lblDnevna_Click");
+                    P<DateTimePicker>(f, "dtpDatum").Value = new DateTime(2024, 3, 5);
+                    var tekst = new Func<string, string>(ime => P<Label>(f, ime).Text);
+                    Assert.Equal(new[] { "2", "2", "05.03.2024.", "1", "999,00 €", "3", "130,00 €", "05.03.2024.", "1", "200,00 €" },
+                        new[] { "lblbNaloga", "lblNNb", "lblNNd", "lblbPonuda", "lblPIznos", "lblbFracuna", "lblFiznos", "lblNFd", "lblbTracuna", "lblTiznos" }.Select(tekst));
 
-                // The busiest day of a leap-year February is the 29th.
-                P<DateTimePicker>(f, "dtpDatum").Value = new DateTime(2024, 2, 10);
-                Assert.Equal(new[] { "1", "2", "29.02.2024." }, new[] { "lblbFracuna", "lblNFb", "lblNFd" }.Select(tekst));
+                    // The busiest day of a leap-year February is the 29th.
+                    P<DateTimePicker>(f, "dtpDatum").Value = new DateTime(2024, 2, 10);
+                    Assert.Equal(new[] { "1", "2", "29.02.2024." }, new[] { "lblbFracuna", "lblNFb", "lblNFd" }.Select(tekst));
 
-                Klik(f, "lblGodina_Click");
-                P<ComboBox>(f, "cbMjeseci").SelectedItem = "2024";
-                Assert.Equal(new[] { "200,00 €", "200,00 €", "Ukupno : 400,00 €" }, new[] { "faktTrans", "faktFisk", "lblUkupno" }.Select(tekst));
+                    Klik(f, "lblGodina_Click");
+                    P<ComboBox>(f, "cbMjeseci").SelectedItem = "2024";
+                    Assert.Equal(new[] { "200,00 €", "200,00 €", "Ukupno : 400,00 €" }, new[] { "faktTrans", "faktFisk", "lblUkupno" }.Select(tekst));
+                }
             }
         }
 
@@ -208,7 +211,6 @@ namespace Tests
             using (new RadnaMapa())
             {
                 var f = new UsporedbaKvartala(Baza());
-                string nula = "0,00 €";
                 Assert.Equal(new[] {
                     "1. kvartal 2023. | 0,00 € | 70,00 € | 0,00 € | 70,00 €", "2. kvartal 2023. | 0,00 € | 0,00 € | 0,00 € | 0,00 €", "3. kvartal 2023. | 0,00 € | 0,00 € | 0,00 € | 0,00 €", "4. kvartal 2023. | 0,00 € | 0,00 € | 0,00 € | 0,00 €",
                     "1. kvartal 2024. | 90,00 € | 50,00 € | 200,00 € | 340,00 €", "2. kvartal 2024. | 30,00 € | 0,00 € | 0,00 € | 30,00 €", "3. kvartal 2024. | 0,00 € | 0,00 € | 0,00 € | 0,00 €", "4. kvartal 2024. | 0,00 € | 0,00 € | 0,00 € | 0,00 €" },

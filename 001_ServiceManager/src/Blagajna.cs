@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using Service_Manager.Servis_things;
@@ -25,11 +24,6 @@ namespace Service_Manager
             Osvjezi();
         }
 
-        private static double Iznos(string tekst)
-        {
-            return double.Parse(tekst.Replace("kn", "").Replace("€", "").Trim(), CultureInfo.CurrentCulture);
-        }
-
         private void Osvjezi()
         {
             uplate = DOPS.DohvatiSveUplate();
@@ -38,11 +32,12 @@ namespace Service_Manager
             {
                 dgvUplate.Rows.Add(u.Rbr, u.Datum, u.Iznos);
             }
+            // A new Blagajna table holds '0,00 kn'; like DohvatiPolog, the amount is shown in euro.
             tbPocetnoStanje.Text = DOPS.DohvatiPocetnoStanjeKase().Replace("kn", "€");
             string prije = DOPS.DohvatiGotovinuDanas("PRIJE");
             string danas = DOPS.DohvatiGotovinuDanas("DANAS");
             double uplaceno = DOPS.DohvatiIznosUplacenog();
-            double stanje = Math.Round(Iznos(tbPocetnoStanje.Text) + uplaceno + Iznos(prije) + Iznos(danas), 2, MidpointRounding.AwayFromZero);
+            double stanje = Math.Round(Broj.Stvori_broj_iz_teksta(tbPocetnoStanje.Text) + uplaceno + Broj.Stvori_broj_iz_teksta(prije) + Broj.Stvori_broj_iz_teksta(danas), 2, MidpointRounding.AwayFromZero);
             lblStanje.Text = "Gotovina do danas : " + prije + Environment.NewLine + "Gotovina danas : " + danas + Environment.NewLine
                 + "Uplaćeno : " + Broj.SrediBroj(uplaceno.ToString()) + " €" + Environment.NewLine + Environment.NewLine
                 + "Stanje blagajne : " + Broj.SrediBroj(stanje.ToString()) + " €";
