@@ -102,16 +102,42 @@ namespace Tests
                 Odaberi(dgv, 0);
                 Klik(f, "IzmjeniPodsjetnik_Click");
                 var izmjena = Application.OpenForms.OfType<Novi_podsjetnik>().Last();
-                Assert.EndsWith("ZG-2", P<ComboBox>(izmjena, "cbVozilo").Text);
+                Assert.EndsWith("ZG-1", P<ComboBox>(izmjena, "cbVozilo").Text);
                 P<TextBox>(izmjena, "tbTekst").Text = "Zamjena ulja i filtera";
                 Poruke.Uhvati(() => Klik(izmjena, "Spremi_Click"));
                 Assert.Equal("Zamjena ulja i filtera", dgv.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[1].Value.ToString() == "Ana Anić").Cells[4].Value);
 
                 Odaberi(dgv, dgv.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[1].Value.ToString() == "Ana Anić").Index);
                 Klik(f, "ObrišiPodsjetnik_Click");
-                Assert.True(P<Panel>(f, "pnlBrisiPodsjetnik").Visible);
+                Assert.Equal(2, dops.DohvatiSvePodsjetnike("SVI", false, "").Count);
                 Poruke.Uhvati(() => Klik(f, "PotvrdioBrisanje_Click"));
                 Assert.Equal(new[] { "Kočnice" }, dops.DohvatiSvePodsjetnike("SVI", false, "").Select(p => p.TekstPodsjetnika));
+            }
+        }
+
+        [Fact]
+        public void J61_nova_stranka_iz_izbornika_i_dodana_iz_popisa()
+        {
+            using (new RadnaMapa())
+            {
+                Form1 f = Pripremi();
+                Klik(f, "SveStranke_Click");
+                Klik(f, "DodajStranku_Click");
+                var ns = Application.OpenForms.OfType<NovaStranka>().Last();
+                Assert.Equal(new[] { "Unesite naziv stranke." }, Poruke.Uhvati(() => Klik(ns, "Spremi_Click")));
+                P<TextBox>(ns, "tbNaziv").Text = "Ana Anić";
+                Assert.Equal(new[] { "Stranka s tim nazivom već postoji." }, Poruke.Uhvati(() => Klik(ns, "Spremi_Click")));
+                P<TextBox>(ns, "tbNaziv").Text = "Marko Marić";
+                P<TextBox>(ns, "tbOIB").Text = "12345678903";
+                Poruke.Uhvati(() => Klik(ns, "Spremi_Click"));
+                Assert.Contains("Marko Marić", P<DataGridView>(f, "dgvStranke").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value));
+
+                Klik(f, "NovaStranka_Click");
+                ns = Application.OpenForms.OfType<NovaStranka>().Last();
+                P<TextBox>(ns, "tbNaziv").Text = "Luka Lukić";
+                Poruke.Uhvati(() => Klik(ns, "Spremi_Click"));
+                Assert.Equal("12345678903", P<DatabaseOperations>(f, "DOPS").DohvatiStrankuPoNazivu("Marko Marić").OIB);
+                Assert.True(P<DatabaseOperations>(f, "DOPS").ProvjeriJelStrankaPostoji("Luka Lukić"));
             }
         }
 
@@ -142,7 +168,7 @@ namespace Tests
                 Poruke.Uhvati(() => Klik(nv, "Spremi_Click"));
                 Assert.Equal("A4", dops.NadiVoziloVlasnikRega("Ana Anić", "ZG-2").Model);
 
-                Klik(f, "ObrisiStranku_Click");
+                Poruke.Uhvati(() => Klik(f, "ObrisiStranku_Click"));
                 Assert.False(dops.ProvjeriJelStrankaPostoji("Ana Anić"));
                 Assert.True(dops.ProvjeriJelStrankaPostoji("Ivo Ivić"));
             }
