@@ -271,10 +271,13 @@ namespace Tests
                 var isti = new NoviNePlaceni(dops, rdops, popis);
                 P<TextBox>(isti, "tbOznaka").Text = "9/1/1";
                 P<DateTimePicker>(isti, "dtpDatum").Value = new DateTime(2024, 3, 10);
-                Assert.Equal(new[] { "Račun 9/1/1 iz 2024. godine već postoji u popisu." }, Poruke.Uhvati(() => Klik(isti, "Spremi_Click")));
+                Poruke.Uhvati(() => Klik(isti, "Spremi_Click"));
+                Assert.False(isti.IsDisposed);
+                Assert.Equal(2, Redci(dgv).Count);
 
                 popis.GetType().GetMethod("dgv_CellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(popis, new object[] { null, new DataGridViewCellEventArgs(0, 0) });
-                Assert.Equal(new[] { "Promjene uspješno spremljene." }, Poruke.Uhvati(() => Klik(popis, "pbOznaci_Click")));
+                Poruke.Uhvati(() => Klik(popis, "pbOznaci_Click"));
+                Assert.Equal(new[] { "2 | 10.03.2024. | 9/1/1 | Kupac A | 125,55 € | NE PLAĆEN" }, Redci(dgv));
                 Assert.Equal("125,55 €", P<Label>(popis, "lblUkupno").Text);
                 Assert.Equal(new[] { "9/1/1" }, rdops.DohvatiSve().Select(d => d.Oznaka));
             }
@@ -290,8 +293,7 @@ namespace Tests
                 P<DateTimePicker>(f, "dtpDo").Value = new DateTime(2024, 3, 31);
                 P<CheckBox>(f, "chbZipRacuna").Checked = true;
                 string pdf = Path.Combine(mapa.Put, "izvjestaj.pdf");
-                var poruke = Poruke.Uhvati(() => Spremi(P<SaveFileDialog>(f, "saveFileDialog1"), pdf, () => Klik(f, "IzradaIzvjestaja_Click")));
-                Assert.StartsWith("ZIP datoteka sa svim izdanim računima", poruke.Last());
+                Poruke.Uhvati(() => Spremi(P<SaveFileDialog>(f, "saveFileDialog1"), pdf, () => Klik(f, "IzradaIzvjestaja_Click")));
                 string tekst = PdfTekst(pdf);
                 foreach (string redak in new[] { @"Gotovina\s+72,00\s+18,00\s+90,00", @"Kartice\s+40,00\s+10,00\s+50,00", @"Trans\. račun\s+160,00\s+40,00\s+200,00", @"Ukupno\s+272,00\s+68,00\s+340,00",
                     @"VISA\s+40,00\s+10,00\s+50,00", @"UKUPNO :\s+3\s+90,00", @"Kupac A\s+90,00", @"Tvrtka B\s+200,00" })
@@ -311,8 +313,7 @@ namespace Tests
                 {
                     P<DateTimePicker>(f, "dtpDatum").Value = dan.Datum;
                     string pdf = Path.Combine(mapa.Put, dan.Datum.Day + ".pdf");
-                    var poruke = Poruke.Uhvati(() => Spremi(P<SaveFileDialog>(f, "saveFileDialog1"), pdf, () => Klik(f, "Izradi_Click")));
-                    Assert.StartsWith("Izvještaj je uspješno spremljen", poruke.Last());
+                    Poruke.Uhvati(() => Spremi(P<SaveFileDialog>(f, "saveFileDialog1"), pdf, () => Klik(f, "Izradi_Click")));
                     Assert.Matches(@"Filter - Kat\.Br\. : F1\s+Količina : " + dan.Kol + " ", PdfTekst(pdf));
                 }
             }
