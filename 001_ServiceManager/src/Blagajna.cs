@@ -125,6 +125,7 @@ namespace Service_Manager
             // 
             // btnSpremiPocetno
             // 
+            this.btnSpremiPocetno.ForeColor = System.Drawing.Color.White;
             this.btnSpremiPocetno.Location = new System.Drawing.Point(350, 12);
             this.btnSpremiPocetno.Name = "btnSpremiPocetno";
             this.btnSpremiPocetno.Size = new System.Drawing.Size(100, 59);
@@ -154,6 +155,7 @@ namespace Service_Manager
             // 
             // btnDodajUplatu
             // 
+            this.btnDodajUplatu.ForeColor = System.Drawing.Color.White;
             this.btnDodajUplatu.Location = new System.Drawing.Point(350, 117);
             this.btnDodajUplatu.Name = "btnDodajUplatu";
             this.btnDodajUplatu.Size = new System.Drawing.Size(100, 30);
@@ -177,6 +179,7 @@ namespace Service_Manager
             // 
             // btnObrisiUplatu
             // 
+            this.btnObrisiUplatu.ForeColor = System.Drawing.Color.White;
             this.btnObrisiUplatu.Location = new System.Drawing.Point(350, 366);
             this.btnObrisiUplatu.Name = "btnObrisiUplatu";
             this.btnObrisiUplatu.Size = new System.Drawing.Size(100, 30);

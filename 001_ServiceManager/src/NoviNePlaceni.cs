@@ -123,6 +123,7 @@ namespace Service_Manager
             // 
             // btnSpremi
             // 
+            this.btnSpremi.ForeColor = System.Drawing.Color.White;
             this.btnSpremi.Location = new System.Drawing.Point(350, 155);
             this.btnSpremi.Name = "btnSpremi";
             this.btnSpremi.Size = new System.Drawing.Size(100, 30);

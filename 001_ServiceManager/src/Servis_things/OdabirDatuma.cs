@@ -71,6 +71,7 @@ namespace Service_Manager.Servis_things
             // 
             // btnPrikazi
             // 
+            this.btnPrikazi.ForeColor = System.Drawing.Color.White;
             this.btnPrikazi.Location = new System.Drawing.Point(350, 42);
             this.btnPrikazi.Name = "btnPrikazi";
             this.btnPrikazi.Size = new System.Drawing.Size(100, 30);

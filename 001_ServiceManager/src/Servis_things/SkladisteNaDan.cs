@@ -52,6 +52,7 @@ namespace Service_Manager.Servis_things
             // 
             // btnIzradi
             // 
+            this.btnIzradi.ForeColor = System.Drawing.Color.White;
             this.btnIzradi.Location = new System.Drawing.Point(12, 50);
             this.btnIzradi.Name = "btnIzradi";
             this.btnIzradi.Size = new System.Drawing.Size(200, 30);

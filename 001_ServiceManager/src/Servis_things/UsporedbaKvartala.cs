@@ -39,7 +39,10 @@ namespace Service_Manager.Servis_things
                 {
                     DateTime pocetak = new DateTime(g, 3 * k - 2, 1);
                     PrometMjeseca p = DOPS.Dohvati_promete_kvartala(pocetak.Ticks, pocetak.AddMonths(3).AddTicks(-1).Ticks);
-                    serija.Points[serija.Points.AddXY(k + ". kvartal", p.UkupnoMjesec)].Label = g + ". " + Iznos(p.UkupnoMjesec);
+                    DataPoint tocka = serija.Points[serija.Points.AddXY(k + ". kvartal", p.UkupnoMjesec)];
+                    tocka.Label = Iznos(p.UkupnoMjesec);
+                    // Prethodna godina sivo, odabrana plavo.
+                    tocka.Color = g < godina ? System.Drawing.Color.Gray : System.Drawing.Color.SteelBlue;
                     dgvKvartali.Rows.Add(k + ". kvartal " + g + ".", Iznos(p.UkupnoGotovina), Iznos(p.UkupnoKartice), Iznos(p.UkupnoTransakcijski), Iznos(p.UkupnoMjesec));
                 }
             }
