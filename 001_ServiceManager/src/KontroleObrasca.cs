@@ -5,8 +5,10 @@ using System.Windows.Forms;
 namespace Service_Manager
 {
     /// <summary>
-    /// Builds the plain controls of the stock forms (Pregled_skladišta, NovaUsluga, Pregledusluga,
-    /// NovaPrimka, PregledPrimki, NoviDobavljač, PregledDobavljaca) in the look of JedanDio.
+    /// Builds the plain controls of the forms written for the missing screens (stock: Pregled_skladišta,
+    /// NovaUsluga, Pregledusluga, NovaPrimka, PregledPrimki, NoviDobavljač, PregledDobavljaca; the order's side
+    /// forms: NovaStranka, OdabirVozila, ViseVozila, IzvresniRadoviNaloga, ServisPoVozilu) in the look of
+    /// JedanDio and NovoVozilo.
     /// </summary>
     static class KontroleObrasca
     {
@@ -14,6 +16,7 @@ namespace Service_Manager
         {
             f.Text = naslov;
             f.BackColor = Color.FromArgb(3, 28, 51);
+            f.ForeColor = Color.White;
             f.Font = new Font("Microsoft Sans Serif", 11.25f);
             f.ClientSize = new Size(sirina, visina);
             f.StartPosition = FormStartPosition.CenterScreen;
@@ -38,12 +41,32 @@ namespace Service_Manager
             return l;
         }
 
+        internal static Label Natpis(Form f, string tekst, int x, int y)
+        {
+            Label l = new Label { Text = tekst, Location = new Point(x, y), AutoSize = true };
+            f.Controls.Add(l);
+            return l;
+        }
+
+        internal static Button Tipka(Form f, string tekst, int x, int y, EventHandler klik)
+        {
+            Button b = new Button { Text = tekst, Location = new Point(x, y), Size = new Size(150, 35), FlatStyle = FlatStyle.Flat };
+            b.Click += klik;
+            f.Controls.Add(b);
+            return b;
+        }
+
         /// <summary>A read-only grid with the given column headers; a whole row is selected.</summary>
         internal static DataGridView Tablica(Form f, int x, int y, int sirina, int visina, params string[] stupci)
         {
+            return Tablica(f, x, y, sirina, visina, true, stupci);
+        }
+
+        internal static DataGridView Tablica(Form f, int x, int y, int sirina, int visina, bool samoCitanje, params string[] stupci)
+        {
             DataGridView dgv = new DataGridView
             {
-                Location = new Point(x, y), Size = new Size(sirina, visina), ReadOnly = true, AllowUserToAddRows = false,
+                Location = new Point(x, y), Size = new Size(sirina, visina), ReadOnly = samoCitanje, AllowUserToAddRows = false, ForeColor = Color.Black,
                 RowHeadersVisible = false, MultiSelect = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect,
                 AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill,
                 Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right

@@ -95,22 +95,22 @@ namespace Service_Manager
 
         private void InitializeComponent()
         {
-            ObrazacNaloga.Postavi(this, "Nova stranka", 760, 560);
+            KontroleObrasca.Postavi(this, "Nova stranka", 760, 560);
             string[] nazivi = { "Naziv", "Adresa", "Poštanski broj", "Grad", "Telefon", "Mobitel", "E-mail", "OIB", "Popust na robu", "Popust na usluge" };
             TextBox[] polja = { tbNaziv = new TextBox(), tbAdresa = new TextBox(), tbPostanski = new TextBox(), tbGrad = new TextBox(), tbTelefon = new TextBox(),
                 tbMobitel = new TextBox(), tbMail = new TextBox(), tbOIB = new TextBox(), tbPopustRoba = new TextBox(), tbPopustUsluge = new TextBox() };
             for (int i = 0; i < polja.Length; i++)
             {
-                ObrazacNaloga.Natpis(this, nazivi[i], 20 + i % 2 * 370, 20 + i / 2 * 40);
+                KontroleObrasca.Natpis(this, nazivi[i], 20 + i % 2 * 370, 20 + i / 2 * 40);
                 polja[i].SetBounds(160 + i % 2 * 370, 17 + i / 2 * 40, 200, 25);
                 Controls.Add(polja[i]);
             }
-            dgvVozila = ObrazacNaloga.Tablica(this, 20, 230, 720, 250, true, "Proizvođač", "Model", "Tip", "Registracija", "Šasija", "Godište");
+            dgvVozila = KontroleObrasca.Tablica(this, 20, 230, 720, 250, true, "Proizvođač", "Model", "Tip", "Registracija", "Šasija", "Godište");
             dgvVozila.CellDoubleClick += (s, e) => IzmjeniVozilo_Click(s, e);
-            ObrazacNaloga.Gumb(this, "Dodaj vozilo", 20, 500, DodajVozilo_Click);
-            ObrazacNaloga.Gumb(this, "Izmjeni vozilo", 200, 500, IzmjeniVozilo_Click);
-            ObrazacNaloga.Gumb(this, "Spremi", 440, 500, Spremi_Click);
-            ObrazacNaloga.Gumb(this, "Odustani", 600, 500, (s, e) => Close());
+            KontroleObrasca.Tipka(this, "Dodaj vozilo", 20, 500, DodajVozilo_Click);
+            KontroleObrasca.Tipka(this, "Izmjeni vozilo", 200, 500, IzmjeniVozilo_Click);
+            KontroleObrasca.Tipka(this, "Spremi", 440, 500, Spremi_Click);
+            KontroleObrasca.Tipka(this, "Odustani", 600, 500, (s, e) => Close());
         }
     }
 }

@@ -23,7 +23,7 @@ namespace Service_Manager
             this.listaVozila = listaVozila;
             this.odabraniNalog = odabraniNalog;
             this.forma = forma;
-            ObrazacNaloga.Natpis(this, "Vozilo naloga " + odabraniNalog.OznakaRn + " zapisano je na više načina. Odaberite ispravan zapis.", 20, 15);
+            KontroleObrasca.Natpis(this, "Vozilo naloga " + odabraniNalog.OznakaRn + " zapisano je na više načina. Odaberite ispravan zapis.", 20, 15);
             foreach (Vozilo v in listaVozila) dgv.Rows.Add(v.Vlasnik, v.Proizvodac, v.Sasija, v.Registracija, v.Nalog);
         }
 
@@ -42,11 +42,11 @@ namespace Service_Manager
 
         private void InitializeComponent()
         {
-            ObrazacNaloga.Postavi(this, "Više vozila", 700, 380);
-            dgv = ObrazacNaloga.Tablica(this, 20, 45, 660, 260, true, "Vlasnik", "Proizvođač", "Šasija", "Registracija", "Nalog");
+            KontroleObrasca.Postavi(this, "Više vozila", 700, 380);
+            dgv = KontroleObrasca.Tablica(this, 20, 45, 660, 260, true, "Vlasnik", "Proizvođač", "Šasija", "Registracija", "Nalog");
             dgv.CellDoubleClick += (s, e) => Odaberi_Click(s, e);
-            ObrazacNaloga.Gumb(this, "Odaberi", 20, 325, Odaberi_Click);
-            ObrazacNaloga.Gumb(this, "Zatvori", 530, 325, (s, e) => Close());
+            KontroleObrasca.Tipka(this, "Odaberi", 20, 325, Odaberi_Click);
+            KontroleObrasca.Tipka(this, "Zatvori", 530, 325, (s, e) => Close());
         }
     }
 }

@@ -80,24 +80,24 @@ namespace Service_Manager.Servis_things
 
         private void InitializeComponent()
         {
-            ObrazacNaloga.Postavi(this, "Izvršeni radovi", 800, 640);
-            ObrazacNaloga.Natpis(this, "Usluge", 20, 15);
+            KontroleObrasca.Postavi(this, "Izvršeni radovi", 800, 640);
+            KontroleObrasca.Natpis(this, "Usluge", 20, 15);
             cbUsluga = new ComboBox { Location = new System.Drawing.Point(110, 12), Width = 400 };
             Controls.Add(cbUsluga);
-            ObrazacNaloga.Gumb(this, "Dodaj uslugu", 530, 8, DodajUslugu_Click);
-            dgvUsluge = ObrazacNaloga.Tablica(this, 20, 50, 760, 180, false, "Naziv", "Jmj", "Kol", "Cijena", "Rabat", "Ukupno");
+            KontroleObrasca.Tipka(this, "Dodaj uslugu", 530, 8, DodajUslugu_Click);
+            dgvUsluge = KontroleObrasca.Tablica(this, 20, 50, 760, 180, false, "Naziv", "Jmj", "Kol", "Cijena", "Rabat", "Ukupno");
             dgvUsluge.CellEndEdit += (s, e) => Izracunaj(dgvUsluge.Rows[e.RowIndex], 2, 3, 4, 5);
-            ObrazacNaloga.Natpis(this, "Dijelovi", 20, 250);
+            KontroleObrasca.Natpis(this, "Dijelovi", 20, 250);
             cbDio = new ComboBox { Location = new System.Drawing.Point(110, 247), Width = 400 };
             Controls.Add(cbDio);
-            ObrazacNaloga.Gumb(this, "Dodaj dio", 530, 243, DodajDio_Click);
-            dgvDijelovi = ObrazacNaloga.Tablica(this, 20, 285, 760, 180, false, "Kataloški", "Naziv", "Jmj", "Kol", "Cijena", "Ukupno");
+            KontroleObrasca.Tipka(this, "Dodaj dio", 530, 243, DodajDio_Click);
+            dgvDijelovi = KontroleObrasca.Tablica(this, 20, 285, 760, 180, false, "Kataloški", "Naziv", "Jmj", "Kol", "Cijena", "Ukupno");
             dgvDijelovi.CellEndEdit += (s, e) => Izracunaj(dgvDijelovi.Rows[e.RowIndex], 3, 4, -1, 5);
-            ObrazacNaloga.Natpis(this, "Napomena", 20, 480);
+            KontroleObrasca.Natpis(this, "Napomena", 20, 480);
             tbNapomena = new TextBox { Location = new System.Drawing.Point(110, 480), Size = new System.Drawing.Size(670, 90), Multiline = true };
             Controls.Add(tbNapomena);
-            ObrazacNaloga.Gumb(this, "Spremi", 470, 590, Spremi_Click);
-            ObrazacNaloga.Gumb(this, "Zatvori", 630, 590, (s, e) => Close());
+            KontroleObrasca.Tipka(this, "Spremi", 470, 590, Spremi_Click);
+            KontroleObrasca.Tipka(this, "Zatvori", 630, 590, (s, e) => Close());
         }
     }
 }

@@ -52,14 +52,14 @@ namespace Service_Manager.Servis_things
         private void InitializeComponent()
         {
             Name = "OdabirVozila";
-            ObrazacNaloga.Postavi(this, "Odabir vozila", 700, 380);
-            lblStranka = ObrazacNaloga.Natpis(this, "", 20, 15);
-            dgv = ObrazacNaloga.Tablica(this, 20, 45, 660, 260, true, "Proizvođač", "Model", "Tip", "Registracija", "Šasija", "Godište");
+            KontroleObrasca.Postavi(this, "Odabir vozila", 700, 380);
+            lblStranka = KontroleObrasca.Natpis(this, "", 20, 15);
+            dgv = KontroleObrasca.Tablica(this, 20, 45, 660, 260, true, "Proizvođač", "Model", "Tip", "Registracija", "Šasija", "Godište");
             dgv.CellDoubleClick += (s, e) => Odaberi_Click(s, e);
             dgv.KeyDown += (s, e) => { if (e.KeyData == Keys.Enter) { e.SuppressKeyPress = e.Handled = true; Odaberi_Click(s, e); } };
-            ObrazacNaloga.Gumb(this, "Odaberi", 20, 325, Odaberi_Click);
-            ObrazacNaloga.Gumb(this, "Dodaj vozilo", 190, 325, DodajNovoVozilo_Click);
-            ObrazacNaloga.Gumb(this, "Zatvori", 530, 325, (s, e) => Close());
+            KontroleObrasca.Tipka(this, "Odaberi", 20, 325, Odaberi_Click);
+            KontroleObrasca.Tipka(this, "Dodaj vozilo", 190, 325, DodajNovoVozilo_Click);
+            KontroleObrasca.Tipka(this, "Zatvori", 530, 325, (s, e) => Close());
         }
     }
 }

@@ -44,8 +44,8 @@ namespace Service_Manager.Servis_things
 
         private void InitializeComponent()
         {
-            ObrazacNaloga.Postavi(this, "Servis po vozilu", 900, 520);
-            ObrazacNaloga.Natpis(this, "Traži", 20, 18);
+            KontroleObrasca.Postavi(this, "Servis po vozilu", 900, 520);
+            KontroleObrasca.Natpis(this, "Traži", 20, 18);
             tbTrazi = new TextBox { Location = new System.Drawing.Point(80, 15), Width = 250 };
             tbTrazi.TextChanged += Trazi;
             Controls.Add(tbTrazi);
@@ -56,10 +56,10 @@ namespace Service_Manager.Servis_things
                 rb[i].CheckedChanged += Trazi;
                 Controls.Add(rb[i]);
             }
-            dgvVozila = ObrazacNaloga.Tablica(this, 20, 55, 520, 400, true, "Vlasnik", "Proizvođač", "Registracija", "Šasija");
+            dgvVozila = KontroleObrasca.Tablica(this, 20, 55, 520, 400, true, "Vlasnik", "Proizvođač", "Registracija", "Šasija");
             dgvVozila.CellClick += dgvVozila_CellClick;
-            dgvServisi = ObrazacNaloga.Tablica(this, 560, 55, 320, 400, true, "Datum", "Nalog", "Kilometraža");
-            ObrazacNaloga.Gumb(this, "Zatvori", 730, 470, (s, e) => Close());
+            dgvServisi = KontroleObrasca.Tablica(this, 560, 55, 320, 400, true, "Datum", "Nalog", "Kilometraža");
+            KontroleObrasca.Tipka(this, "Zatvori", 730, 470, (s, e) => Close());
         }
     }
 }
