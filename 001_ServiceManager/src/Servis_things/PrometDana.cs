@@ -41,44 +41,10 @@ namespace Service_Manager.Servis_things
 
         private void InitializeComponent()
         {
-            this.dtpDatum = new System.Windows.Forms.DateTimePicker();
-            this.dgvPromet = new System.Windows.Forms.DataGridView();
-            ((System.ComponentModel.ISupportInitialize)(this.dgvPromet)).BeginInit();
-            this.SuspendLayout();
-            // 
-            // dtpDatum
-            // 
-            this.dtpDatum.CustomFormat = "dd.MM.yyyy.";
-            this.dtpDatum.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpDatum.Location = new System.Drawing.Point(12, 12);
-            this.dtpDatum.Name = "dtpDatum";
-            this.dtpDatum.Size = new System.Drawing.Size(200, 24);
-            this.dtpDatum.ValueChanged += new System.EventHandler(this.dtpDatum_ValueChanged);
-            // 
-            // dgvPromet
-            // 
-            this.dgvPromet.AllowUserToAddRows = false;
-            this.dgvPromet.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
-            this.dgvPromet.Columns.Add("Nacin", "Način plaćanja");
-            this.dgvPromet.Columns.Add("Iznos", "Iznos");
-            this.dgvPromet.Location = new System.Drawing.Point(12, 50);
-            this.dgvPromet.Name = "dgvPromet";
-            this.dgvPromet.ReadOnly = true;
-            this.dgvPromet.RowHeadersVisible = false;
-            this.dgvPromet.Size = new System.Drawing.Size(400, 400);
-            // 
-            // PrometDana
-            // 
-            this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(28)))), ((int)(((byte)(51)))));
-            this.ClientSize = new System.Drawing.Size(424, 462);
-            this.Controls.Add(this.dgvPromet);
-            this.Controls.Add(this.dtpDatum);
-            this.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F);
-            this.Name = "PrometDana";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "Promet dana";
-            ((System.ComponentModel.ISupportInitialize)(this.dgvPromet)).EndInit();
-            this.ResumeLayout(false);
+            KontroleObrasca.Postavi(this, "Promet dana", 424, 520);
+            dtpDatum = KontroleObrasca.Polje(this, new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = "dd.MM.yyyy." }, "Datum", 12, 10, 200);
+            dtpDatum.ValueChanged += dtpDatum_ValueChanged;
+            dgvPromet = KontroleObrasca.Tablica(this, 12, 70, 400, 440, "Način plaćanja", "Iznos");
         }
     }
 }

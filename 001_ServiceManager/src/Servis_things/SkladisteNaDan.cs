@@ -32,44 +32,13 @@ namespace Service_Manager.Servis_things
         }
 
         private DateTimePicker dtpDatum;
-        private Button btnIzradi;
-        private SaveFileDialog saveFileDialog1;
+        private SaveFileDialog saveFileDialog1 = new SaveFileDialog();
 
         private void InitializeComponent()
         {
-            this.dtpDatum = new System.Windows.Forms.DateTimePicker();
-            this.btnIzradi = new System.Windows.Forms.Button();
-            this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
-            this.SuspendLayout();
-            // 
-            // dtpDatum
-            // 
-            this.dtpDatum.CustomFormat = "dd.MM.yyyy.";
-            this.dtpDatum.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpDatum.Location = new System.Drawing.Point(12, 12);
-            this.dtpDatum.Name = "dtpDatum";
-            this.dtpDatum.Size = new System.Drawing.Size(200, 24);
-            // 
-            // btnIzradi
-            // 
-            this.btnIzradi.ForeColor = System.Drawing.Color.White;
-            this.btnIzradi.Location = new System.Drawing.Point(12, 50);
-            this.btnIzradi.Name = "btnIzradi";
-            this.btnIzradi.Size = new System.Drawing.Size(200, 30);
-            this.btnIzradi.Text = "Izradi izvještaj";
-            this.btnIzradi.Click += new System.EventHandler(this.Izradi_Click);
-            // 
-            // SkladisteNaDan
-            // 
-            this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(28)))), ((int)(((byte)(51)))));
-            this.ClientSize = new System.Drawing.Size(224, 92);
-            this.Controls.Add(this.dtpDatum);
-            this.Controls.Add(this.btnIzradi);
-            this.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F);
-            this.Name = "SkladisteNaDan";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "Stanje skladišta na dan";
-            this.ResumeLayout(false);
+            KontroleObrasca.Postavi(this, "Stanje skladišta na dan", 224, 120);
+            dtpDatum = KontroleObrasca.Polje(this, new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = "dd.MM.yyyy." }, "Datum", 12, 10, 200);
+            KontroleObrasca.Tipka(this, "Izradi izvještaj", 12, 75, Izradi_Click).Width = 200;
         }
     }
 }

@@ -52,72 +52,16 @@ namespace Service_Manager.Servis_things
             NapuniUsluge();
         }
 
-        private DateTimePicker dtpOd;
-        private DateTimePicker dtpDo;
-        private Button btnPrikazi;
+        private DateTimePicker dtpOd, dtpDo;
         private DataGridView dgvUsluge;
 
         private void InitializeComponent()
         {
-            this.dtpOd = new System.Windows.Forms.DateTimePicker();
-            this.dtpDo = new System.Windows.Forms.DateTimePicker();
-            this.btnPrikazi = new System.Windows.Forms.Button();
-            this.dgvUsluge = new System.Windows.Forms.DataGridView();
-            ((System.ComponentModel.ISupportInitialize)(this.dgvUsluge)).BeginInit();
-            this.SuspendLayout();
-            // 
-            // dtpOd
-            // 
-            this.dtpOd.CustomFormat = "dd.MM.yyyy.";
-            this.dtpOd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpOd.Location = new System.Drawing.Point(12, 12);
-            this.dtpOd.Name = "dtpOd";
-            this.dtpOd.Size = new System.Drawing.Size(150, 24);
-            // 
-            // dtpDo
-            // 
-            this.dtpDo.CustomFormat = "dd.MM.yyyy.";
-            this.dtpDo.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpDo.Location = new System.Drawing.Point(180, 12);
-            this.dtpDo.Name = "dtpDo";
-            this.dtpDo.Size = new System.Drawing.Size(150, 24);
-            // 
-            // btnPrikazi
-            // 
-            this.btnPrikazi.ForeColor = System.Drawing.Color.White;
-            this.btnPrikazi.Location = new System.Drawing.Point(350, 9);
-            this.btnPrikazi.Name = "btnPrikazi";
-            this.btnPrikazi.Size = new System.Drawing.Size(100, 30);
-            this.btnPrikazi.Text = "Prikaži";
-            this.btnPrikazi.Click += new System.EventHandler(this.Prikazi_Click);
-            // 
-            // dgvUsluge
-            // 
-            this.dgvUsluge.AllowUserToAddRows = false;
-            this.dgvUsluge.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
-            this.dgvUsluge.Columns.Add("Usluga", "Usluga");
-            this.dgvUsluge.Columns.Add("Kolicina", "Količina");
-            this.dgvUsluge.Columns.Add("Iznos", "Iznos");
-            this.dgvUsluge.Location = new System.Drawing.Point(12, 50);
-            this.dgvUsluge.Name = "dgvUsluge";
-            this.dgvUsluge.ReadOnly = true;
-            this.dgvUsluge.RowHeadersVisible = false;
-            this.dgvUsluge.Size = new System.Drawing.Size(538, 400);
-            // 
-            // StatistikaUsluga
-            // 
-            this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(28)))), ((int)(((byte)(51)))));
-            this.ClientSize = new System.Drawing.Size(562, 462);
-            this.Controls.Add(this.dtpOd);
-            this.Controls.Add(this.dtpDo);
-            this.Controls.Add(this.btnPrikazi);
-            this.Controls.Add(this.dgvUsluge);
-            this.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F);
-            this.Name = "StatistikaUsluga";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "Statistika usluga";
-            ((System.ComponentModel.ISupportInitialize)(this.dgvUsluge)).EndInit();
-            this.ResumeLayout(false);
+            KontroleObrasca.Postavi(this, "Statistika usluga", 562, 480);
+            dtpOd = KontroleObrasca.Polje(this, new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = "dd.MM.yyyy." }, "Od datuma", 12, 10, 150);
+            dtpDo = KontroleObrasca.Polje(this, new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = "dd.MM.yyyy." }, "Do datuma", 180, 10, 150);
+            KontroleObrasca.Tipka(this, "Prikaži", 350, 28, Prikazi_Click);
+            dgvUsluge = KontroleObrasca.Tablica(this, 12, 80, 538, 390, "Usluga", "Količina", "Iznos");
         }
     }
 }

@@ -54,60 +54,15 @@ namespace Service_Manager.Servis_things
 
         private void InitializeComponent()
         {
-            this.cbGodina = new System.Windows.Forms.ComboBox();
-            this.chart1 = new System.Windows.Forms.DataVisualization.Charting.Chart();
-            this.dgvKvartali = new System.Windows.Forms.DataGridView();
-            ((System.ComponentModel.ISupportInitialize)(this.chart1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dgvKvartali)).BeginInit();
-            this.SuspendLayout();
-            // 
-            // cbGodina
-            // 
-            this.cbGodina.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbGodina.Location = new System.Drawing.Point(12, 12);
-            this.cbGodina.Name = "cbGodina";
-            this.cbGodina.Size = new System.Drawing.Size(150, 26);
-            this.cbGodina.SelectedIndexChanged += new System.EventHandler(this.cbGodina_SelectedIndexChanged);
-            // 
-            // chart1
-            // 
-            this.chart1.BackColor = System.Drawing.Color.White;
-            this.chart1.ChartAreas.Add(new System.Windows.Forms.DataVisualization.Charting.ChartArea { Name = "ChartArea1" });
-            this.chart1.Location = new System.Drawing.Point(12, 50);
-            this.chart1.Name = "chart1";
-            this.chart1.Series.Add(new System.Windows.Forms.DataVisualization.Charting.Series { Name = "Prethodna", ChartArea = "ChartArea1" });
-            this.chart1.Series.Add(new System.Windows.Forms.DataVisualization.Charting.Series { Name = "Odabrana", ChartArea = "ChartArea1" });
-            this.chart1.Size = new System.Drawing.Size(860, 280);
-            // 
-            // dgvKvartali
-            // 
-            this.dgvKvartali.AllowUserToAddRows = false;
-            this.dgvKvartali.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
-            this.dgvKvartali.Columns.Add("Kvartal", "Kvartal");
-            this.dgvKvartali.Columns.Add("Gotovina", "Gotovina");
-            this.dgvKvartali.Columns.Add("Kartice", "Kartice");
-            this.dgvKvartali.Columns.Add("Transakcijski", "Transakcijski");
-            this.dgvKvartali.Columns.Add("Ukupno", "Ukupno");
-            this.dgvKvartali.Location = new System.Drawing.Point(12, 340);
-            this.dgvKvartali.Name = "dgvKvartali";
-            this.dgvKvartali.ReadOnly = true;
-            this.dgvKvartali.RowHeadersVisible = false;
-            this.dgvKvartali.Size = new System.Drawing.Size(860, 240);
-            // 
-            // UsporedbaKvartala
-            // 
-            this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(28)))), ((int)(((byte)(51)))));
-            this.ClientSize = new System.Drawing.Size(884, 592);
-            this.Controls.Add(this.cbGodina);
-            this.Controls.Add(this.chart1);
-            this.Controls.Add(this.dgvKvartali);
-            this.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F);
-            this.Name = "UsporedbaKvartala";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "Usporedba po kvartalima";
-            ((System.ComponentModel.ISupportInitialize)(this.chart1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dgvKvartali)).EndInit();
-            this.ResumeLayout(false);
+            KontroleObrasca.Postavi(this, "Usporedba po kvartalima", 884, 630);
+            cbGodina = KontroleObrasca.Polje(this, new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList }, "Godina", 12, 10, 150);
+            cbGodina.SelectedIndexChanged += cbGodina_SelectedIndexChanged;
+            chart1 = new Chart { BackColor = System.Drawing.Color.White, ForeColor = System.Drawing.Color.Black, Location = new System.Drawing.Point(12, 75), Size = new System.Drawing.Size(860, 280) };
+            chart1.ChartAreas.Add(new ChartArea { Name = "ChartArea1" });
+            chart1.Series.Add(new Series { Name = "Prethodna", ChartArea = "ChartArea1" });
+            chart1.Series.Add(new Series { Name = "Odabrana", ChartArea = "ChartArea1" });
+            Controls.Add(chart1);
+            dgvKvartali = KontroleObrasca.Tablica(this, 12, 370, 860, 250, "Kvartal", "Gotovina", "Kartice", "Transakcijski", "Ukupno");
         }
     }
 }
