@@ -39,8 +39,9 @@ namespace Tests
         readonly string prethodna = Environment.CurrentDirectory;
         public string Put { get; } = Path.Combine(Path.GetTempPath(), "sm-test-" + Guid.NewGuid().ToString("N"));
 
-        /// <summary>Closes a MessageBox no test caught (after a second), so a run never hangs on one.</summary>
+        /// <summary>Closes a MessageBox no test caught (open for a whole second), so a run never hangs on one.</summary>
         readonly Timer zaostale = new Timer { Interval = 1000 };
+        readonly HashSet<Form> vidjene = new HashSet<Form>();
 
         public RadnaMapa()
         {
@@ -48,6 +49,7 @@ namespace Tests
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().FullName == "System.Windows.Forms.MessageBox+MessageBoxForm").ToList())
                 {
+                    if (vidjene.Add(f)) continue;
                     Console.WriteLine("MessageBox left open: " + f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
                     f.Close();
                 }
