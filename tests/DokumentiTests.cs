@@ -108,21 +108,6 @@ namespace Tests
 
         static string[] Vrste(DataGridView dgv) => dgv.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[6].Value).Distinct().OrderBy(v => v).ToArray();
 
-        /// <summary>Answers the next save dialog with the file name.</summary>
-        static void SpremiKao(string datoteka)
-        {
-            var t = new Timer { Interval = 100 };
-            t.Tick += (s, e) =>
-            {
-                Form d = Application.OpenForms.Cast<Form>().FirstOrDefault(o => o.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm");
-                if (d == null) return;
-                t.Dispose();
-                d.Controls.OfType<ComboBox>().First(c => c.Text != "").Text = datoteka;
-                d.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
-            };
-            t.Start();
-        }
-
         static string Alat(string program, string argumenti)
         {
             Process p = Process.Start(new ProcessStartInfo(program, argumenti) { UseShellExecute = false, RedirectStandardOutput = true });
@@ -249,8 +234,8 @@ namespace Tests
                 Upisi(dops, "RAČUN", "1 / POSL1 / 1", "12,50 €");
                 Trazi(f, "TraziRacun_Click", null, "1 / POSL1 / 1");
                 string pdf = Path.Combine(Environment.CurrentDirectory, "racun");
-                SpremiKao(pdf);
-                Assert.Equal(new[] { "Dokument uspješno spremljen na lokaciju" + Environment.NewLine + pdf + ".pdf" }, Poruke.Uhvati(() => Pozovi(f, "PDFDokumenta_Click", null, EventArgs.Empty)));
+                Assert.Equal(new[] { "Dokument uspješno spremljen na lokaciju" + Environment.NewLine + pdf + ".pdf" },
+                    Dijalozi.Potvrdi(() => Poruke.Uhvati(() => Pozovi(f, "PDFDokumenta_Click", null, EventArgs.Empty)), pdf));
 
                 string tekst = Alat("pdftotext", "\"" + pdf + ".pdf\" -");
                 foreach (string dio in new[] { "RAČUN", "1 / POSL1 / 1", "Kupac d.o.o.", "Filter ulja", "12,50" }) Assert.Contains(dio, tekst);
@@ -269,13 +254,10 @@ namespace Tests
             {
                 string spool = Path.Combine(Environment.CurrentDirectory, "spool");
                 Environment.SetEnvironmentVariable("ISPIS_SPOOL", spool);
-                var t = new Timer { Interval = 100 };   // presses OK on each print dialog
-                t.Tick += (s, e) => { foreach (Form d in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "DialogForm").ToList()) ((Button)d.AcceptButton).PerformClick(); };
-                t.Start();
                 // Each print waits for its spool copy, as a printer takes temp.pdf before the next print rewrites it.
                 Action<object, string, int> ispisi = (o, handler, n) =>
                 {
-                    Assert.Empty(Poruke.Uhvati(() => Pozovi(o, handler, null, EventArgs.Empty)));
+                    Assert.Empty(Dijalozi.Potvrdi(() => Poruke.Uhvati(() => Pozovi(o, handler, null, EventArgs.Empty))));
                     var sat = Stopwatch.StartNew();
                     while ((!Directory.Exists(spool) || Directory.GetFiles(spool).Length < n) && sat.ElapsedMilliseconds < 5000) System.Threading.Thread.Sleep(100);
                 };
@@ -289,7 +271,7 @@ namespace Tests
                     ispisi(f, "IspisiDokument_Click", 3);
                     Assert.Equal(3, Directory.GetFiles(spool).Count(x => Alat("pdftotext", "\"" + x + "\" -").Contains("1 / POSL1 / 1")));
                 }
-                finally { t.Dispose(); Environment.SetEnvironmentVariable("ISPIS_SPOOL", null); }
+                finally { Environment.SetEnvironmentVariable("ISPIS_SPOOL", null); }
             });
         }
 

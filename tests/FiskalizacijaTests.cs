@@ -158,19 +158,7 @@ namespace Tests
                 var pr = Otvorena<PonudaRacun>();
                 Directory.CreateDirectory(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "QR"));
                 string pdf = Path.Combine(mapa.Put, "racun.pdf");
-                var dijalog = Polje<SaveFileDialog>(pr, "saveFileDialog1");
-                var timer = new Timer { Interval = 100 };
-                timer.Tick += (s, e) =>
-                {
-                    var ime = (ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dijalog);
-                    if (ime == null || !ime.Visible) return;
-                    timer.Stop();
-                    ime.Text = pdf;
-                    ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dijalog)).PerformClick();
-                };
-                timer.Start();
-                Poruke.Uhvati(() => Klik(pr, "PDF_Click"));
-                timer.Dispose();
+                Dijalozi.Potvrdi(() => Poruke.Uhvati(() => Klik(pr, "PDF_Click")), pdf);
                 var tekst = Process.Start(new ProcessStartInfo("pdftotext", "'" + pdf + "' -") { UseShellExecute = false, RedirectStandardOutput = true }).StandardOutput.ReadToEnd();
                 Assert.Contains("ZKI : " + d.ZKI, tekst);
                 Assert.Contains("JIR : " + d.JIR, tekst);

@@ -40,13 +40,7 @@ namespace Tests
             o.GetType().GetMethod(metoda, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, arg.Length > 0 ? arg : new object[] { null, EventArgs.Empty }), "OK");
 
         /// <summary>Runs a handler and presses the default button (OK, Save) of each print or save dialog it opens.</summary>
-        static List<string> Potvrdi(object o, string metoda)
-        {
-            var t = new Timer { Interval = 100 };
-            t.Tick += (s, e) => { foreach (Form d in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "DialogForm").ToList()) ((Button)d.AcceptButton).PerformClick(); };
-            t.Start();
-            try { return Pozovi(o, metoda); } finally { t.Dispose(); }
-        }
+        static List<string> Potvrdi(object o, string metoda) => Dijalozi.Potvrdi(() => Pozovi(o, metoda));
 
         static string Tekst(string pdf)
         {

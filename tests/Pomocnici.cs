@@ -33,26 +33,54 @@ namespace Tests
         }
     }
 
+    /// <summary>Answers the file and print dialogs (Mono's CommonDialog forms) the code under test opens, as a user would.</summary>
+    static class Dijalozi
+    {
+        /// <summary>Runs the action: each file dialog it opens gets the file name (by default the one the program offers)
+        /// in the current working folder and is confirmed; any other dialog (print) is confirmed with its default button.</summary>
+        public static T Potvrdi<T>(Func<T> radnja, string datoteka = null)
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form d in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm").ToList())
+                {
+                    if (d.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(d) is FileDialog dijalog)
+                    {
+                        var ime = (ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dijalog);
+                        ime.Text = Path.Combine(Environment.CurrentDirectory, datoteka ?? ime.Text);
+                    }
+                    ((Button)d.AcceptButton).PerformClick();
+                }
+            };
+            timer.Start();
+            try { return radnja(); }
+            finally { timer.Dispose(); }
+        }
+    }
+
     /// <summary>A fresh working folder, made current: the programs open their files relative to it.</summary>
     sealed class RadnaMapa : IDisposable
     {
         readonly string prethodna = Environment.CurrentDirectory;
         public string Put { get; } = Path.Combine(Path.GetTempPath(), "sm-test-" + Guid.NewGuid().ToString("N"));
 
-        /// <summary>Closes a MessageBox no test caught (open for a whole second), so a run never hangs on one.</summary>
+        /// <summary>Closes a MessageBox no test caught (after a second), so a run never hangs on one.</summary>
         readonly Timer zaostale = new Timer { Interval = 1000 };
-        readonly HashSet<Form> vidjene = new HashSet<Form>();
 
         public RadnaMapa()
         {
+            // Only a box already open at the previous tick: one just shown belongs to a Poruke.Uhvati that has not ticked yet.
+            var vidjene = new List<Form>();
             zaostale.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().FullName == "System.Windows.Forms.MessageBox+MessageBoxForm").ToList())
+                var otvorene = Application.OpenForms.Cast<Form>().Where(f => f.GetType().FullName == "System.Windows.Forms.MessageBox+MessageBoxForm").ToList();
+                foreach (Form f in otvorene.Intersect(vidjene))
                 {
-                    if (vidjene.Add(f)) continue;
                     Console.WriteLine("MessageBox left open: " + f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
                     f.Close();
                 }
+                vidjene = otvorene;
             };
             zaostale.Start();
             Directory.CreateDirectory(Put);

@@ -161,18 +161,7 @@ namespace Tests
                 var dgv = P<DataGridView>(pp, "dgv");
                 dgv.Rows[0].Selected = true;
                 string pdf = Path.Combine(mapa.Put, "primka.pdf");
-                var t = new Timer { Interval = 100 };
-                t.Tick += (s, e) =>
-                {
-                    var dlg = P<SaveFileDialog>(pp, "saveFileDialog1");
-                    if (!((Form)typeof(FileDialog).GetField("form", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dlg)).Visible) return;
-                    t.Stop();
-                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dlg)).Text = pdf;
-                    ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dlg)).PerformClick();
-                };
-                t.Start();
-                Assert.Equal(new[] { "Primka uspješno spremljena na lokaciju" + Environment.NewLine + pdf }, Klik(pp, "PDF_Click"));
-                t.Dispose();
+                Assert.Equal(new[] { "Primka uspješno spremljena na lokaciju" + Environment.NewLine + pdf }, Dijalozi.Potvrdi(() => Klik(pp, "PDF_Click"), pdf));
                 var pt = Process.Start(new ProcessStartInfo("pdftotext", "-layout " + pdf + " -") { UseShellExecute = false, RedirectStandardOutput = true });
                 string tekst = pt.StandardOutput.ReadToEnd();
                 Assert.Contains("Dobavljač : Auto dijelovi", tekst);

@@ -12,8 +12,13 @@ out=bin/Release/net48
 cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/{xunit.console.exe,xunit.abstractions.dll,xunit.runner.*.dll} $out/
 cp $out/Tests.dll.config $out/xunit.console.exe.config
 rm -f results.xml
-xvfb-run -a -s "-screen 0 1280x1024x24" mono $out/xunit.console.exe $out/Tests.dll -nologo -noshadow -appdomains denied -parallel none -xml results.xml "$@"
+# Mono's file dialogs keep their last folder under $HOME and, when that folder is gone (a finished test's), open on
+# ~/Desktop and refuse to save while it is missing: each run gets a HOME of its own, with a Desktop.
+home=$(mktemp -d)
+mkdir "$home/Desktop"
+HOME=$home xvfb-run -a -s "-screen 0 1280x1024x24" mono $out/xunit.console.exe $out/Tests.dll -nologo -noshadow -appdomains denied -parallel none -xml results.xml "$@"
 rc=$?
+rm -rf "$home"
 python3 - <<'PY'
 import xml.etree.ElementTree as ET
 a = ET.parse("results.xml").getroot().find("assembly")

@@ -99,9 +99,9 @@ namespace Service_Manager
         {
             List<Stranka> l = new List<Stranka>();
 
-            //osigurati da je konekcija otvorena
-            conn.Close();
-            conn.Open();
+            //osigurati da je konekcija otvorena (Close() would leave the file locked by readers not yet read to the end)
+            if (conn.State != System.Data.ConnectionState.Open)
+                conn.Open();
             try
             {
                 query = @"SELECT * FROM Stranke ORDER BY Naziv ASC;";
