@@ -275,7 +275,11 @@ namespace Tests
 
                 new System.Data.SQLite.SQLiteCommand("UPDATE Dokumenti SET ZKI='';", Polje<System.Data.SQLite.SQLiteConnection>(Polje<DatabaseOperations>(f, "DOPS"), "conn")).ExecuteNonQuery();
                 Zatvori(f);
-                Polje<DatabaseOperations>(f, "DOPS").Zatvori_konekciju(); // the program has ended: its connection (and any reader left open) goes
+                // The program has ended: its connection goes, and with it the readers it left unfinished, which
+                // keep the file locked until they are finalized.
+                Polje<DatabaseOperations>(f, "DOPS").Zatvori_konekciju();
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
                 Form1 novi = null;
                 Assert.Contains(Poruke.Uhvati(() => { novi = new Form1(); novi.Show(); Application.DoEvents(); }), p => p.StartsWith("Među Vašim računima nalazi se fiskalni račun bez ZKI-a"));
                 Assert.True(Polje<bool>(novi, "ima_bez_ZKI"));
