@@ -7,8 +7,8 @@ namespace Service_Manager
     /// <summary>
     /// Builds the plain controls of the forms written for the missing screens (stock: Pregled_skladišta,
     /// NovaUsluga, Pregledusluga, NovaPrimka, PregledPrimki, NoviDobavljač, PregledDobavljaca; the order's side
-    /// forms: NovaStranka, OdabirVozila, ViseVozila, IzvresniRadoviNaloga, ServisPoVozilu) in the look of
-    /// JedanDio and NovoVozilo.
+    /// forms: NovaStranka, OdabirVozila, ViseVozila, IzvresniRadoviNaloga, ServisPoVozilu; the rows of the settings
+    /// forms) in the look of JedanDio and NovoVozilo.
     /// </summary>
     static class KontroleObrasca
     {
@@ -39,6 +39,17 @@ namespace Service_Manager
             l.Click += klik;
             f.Controls.Add(l);
             return l;
+        }
+
+        /// <summary>One labelled field a row, 40 pixels apart: the caption at the left, the field at x.</summary>
+        internal static void Retci(Form f, string[] nazivi, Control[] polja, int x)
+        {
+            for (int i = 0; i < polja.Length; i++)
+            {
+                f.Controls.Add(new Label { Text = nazivi[i], ForeColor = Color.White, AutoSize = true, Location = new Point(20, 23 + i * 40) });
+                polja[i].SetBounds(x, 20 + i * 40, 330, 24);
+                f.Controls.Add(polja[i]);
+            }
         }
 
         internal static Label Natpis(Form f, string tekst, int x, int y)

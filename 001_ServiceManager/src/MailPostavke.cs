@@ -54,12 +54,7 @@ namespace Service_Manager
         {
             string[] nazivi = { "E-mail adresa :", "Lozinka :", "SMTP poslužitelj :", "Port :", "Timeout (ms) :" };
             TextBox[] polja = { tbAdresa = new TextBox(), tbLozinka = new TextBox { PasswordChar = '*' }, tbHost = new TextBox(), tbPort = new TextBox(), tbTimeOut = new TextBox() };
-            for (int i = 0; i < polja.Length; i++)
-            {
-                this.Controls.Add(new Label { Text = nazivi[i], ForeColor = Color.White, AutoSize = true, Location = new Point(20, 23 + i * 40) });
-                polja[i].SetBounds(200, 20 + i * 40, 330, 24);
-                this.Controls.Add(polja[i]);
-            }
+            KontroleObrasca.Retci(this, nazivi, polja, 200);
             chbSSL = new CheckBox { Text = "SSL", ForeColor = Color.White, AutoSize = true, Location = new Point(200, 220) };
             Button spremi = new Button { Text = "Spremi", ForeColor = Color.White, FlatStyle = FlatStyle.Flat, Location = new Point(200, 260), Size = new Size(150, 35) };
             spremi.Click += new EventHandler(this.Spremi_Click);

@@ -49,12 +49,7 @@ namespace Service_Manager
         {
             string[] nazivi = { "Broj zadnjeg računa :", "Oznaka poslovnog prostora :", "Oznaka naplatnog uređaja :", "Logo :" };
             TextBox[] polja = { tbBrZadnjeg = new TextBox(), tbProdajnoMjesto = new TextBox(), tbNaplatnoMjesto = new TextBox(), tbLogo = new TextBox() };
-            for (int i = 0; i < polja.Length; i++)
-            {
-                this.Controls.Add(new Label { Text = nazivi[i], ForeColor = Color.White, AutoSize = true, Location = new Point(20, 23 + i * 40) });
-                polja[i].SetBounds(240, 20 + i * 40, 330, 24);
-                this.Controls.Add(polja[i]);
-            }
+            KontroleObrasca.Retci(this, nazivi, polja, 240);
             Button odaberi = new Button { Text = "...", ForeColor = Color.White, FlatStyle = FlatStyle.Flat, Location = new Point(575, 139), Size = new Size(35, 26) };
             odaberi.Click += new EventHandler(this.OdaberiLogo_Click);
             chbLogo = new CheckBox { Text = "Ispisuj logo na računu", ForeColor = Color.White, AutoSize = true, Location = new Point(240, 180) };

@@ -64,12 +64,7 @@ namespace Service_Manager.Servis_things
                 "Logo od lijevog ruba :", "Logo od vrha :", "Napomena računa :", "Podnožje, prvi red :", "Podnožje, drugi red :" };
             TextBox[] polja = { tbPrviRed = new TextBox(), tbDrugiRed = new TextBox(), tbTreciRed = new TextBox(), tbLogo = new TextBox(), tbSirina = new TextBox(), tbVisina = new TextBox(),
                 tbLijevo = new TextBox(), tbGore = new TextBox(), tbNapomena = new TextBox(), tbFooter1 = new TextBox(), tbFooter2 = new TextBox() };
-            for (int i = 0; i < polja.Length; i++)
-            {
-                this.Controls.Add(new Label { Text = nazivi[i], ForeColor = Color.White, AutoSize = true, Location = new Point(20, 23 + i * 40) });
-                polja[i].SetBounds(240, 20 + i * 40, 330, 24);
-                this.Controls.Add(polja[i]);
-            }
+            KontroleObrasca.Retci(this, nazivi, polja, 240);
             Button odaberi = new Button { Text = "...", ForeColor = Color.White, FlatStyle = FlatStyle.Flat, Location = new Point(575, 139), Size = new Size(35, 26) };
             odaberi.Click += new EventHandler(this.OdaberiLogo_Click);
             Button spremi = new Button { Text = "Spremi", ForeColor = Color.White, FlatStyle = FlatStyle.Flat, Location = new Point(240, 460), Size = new Size(150, 35) };

@@ -74,12 +74,7 @@ namespace Service_Manager.Servis_things
         {
             string[] nazivi = { "Certifikat (.p12) :", "Lozinka certifikata :", "Broj zadnjeg računa :", "Oznaka poslovnog prostora :", "Oznaka naplatnog uređaja :", "URL servisa porezne :" };
             TextBox[] polja = { tbCertifikat = new TextBox(), tbLozinka = new TextBox { PasswordChar = '*' }, tbBrRacuna = new TextBox(), tbPP = new TextBox(), tbNP = new TextBox(), tbUrl = new TextBox() };
-            for (int i = 0; i < polja.Length; i++)
-            {
-                this.Controls.Add(new Label { Text = nazivi[i], ForeColor = Color.White, AutoSize = true, Location = new Point(20, 23 + i * 40) });
-                polja[i].SetBounds(240, 20 + i * 40, 330, 24);
-                this.Controls.Add(polja[i]);
-            }
+            KontroleObrasca.Retci(this, nazivi, polja, 240);
             Button odaberi = new Button { Text = "...", ForeColor = Color.White, FlatStyle = FlatStyle.Flat, Location = new Point(575, 19), Size = new Size(35, 26) };
             odaberi.Click += new EventHandler(this.OdaberiCertifikat_Click);
             Button spremi = new Button { Text = "Spremi", ForeColor = Color.White, FlatStyle = FlatStyle.Flat, Location = new Point(240, 270), Size = new Size(150, 35) };
