@@ -74,21 +74,8 @@ namespace Tests
             return dops;
         }
 
-        /// <summary>Runs the action while a timer answers the SaveFileDialog with the given path (Mono's dialog form).</summary>
-        static void Spremi(SaveFileDialog sfd, string put, Action radnja)
-        {
-            sfd.InitialDirectory = Path.GetDirectoryName(put); // Mono's dialog would start in the last (deleted) test folder
-            var t = new Timer { Interval = 100 };
-            t.Tick += (s, e) =>
-            {
-                var polje = (Func<string, object>)(ime => typeof(FileDialog).GetField(ime, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(sfd));
-                if (!((Form)polje("form")).Visible) return;
-                ((ComboBox)polje("fileNameComboBox")).Text = put;
-                typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(sfd, new[] { polje("openSaveButton"), EventArgs.Empty });
-            };
-            t.Start();
-            try { radnja(); } finally { t.Stop(); t.Dispose(); }
-        }
+        /// <summary>Runs the action, saving through its file dialog to the given path.</summary>
+        static void Spremi(string put, Action radnja) => Dijalozi.Potvrdi(() => { radnja(); return 0; }, put);
 
         static string PdfTekst(string put)
         {
@@ -293,7 +280,7 @@ namespace Tests
                 P<DateTimePicker>(f, "dtpDo").Value = new DateTime(2024, 3, 31);
                 P<CheckBox>(f, "chbZipRacuna").Checked = true;
                 string pdf = Path.Combine(mapa.Put, "izvjestaj.pdf");
-                Poruke.Uhvati(() => Spremi(P<SaveFileDialog>(f, "saveFileDialog1"), pdf, () => Klik(f, "IzradaIzvjestaja_Click")));
+                Poruke.Uhvati(() => Spremi(pdf, () => Klik(f, "IzradaIzvjestaja_Click")));
                 string tekst = PdfTekst(pdf);
                 foreach (string redak in new[] { @"Gotovina\s+72,00\s+18,00\s+90,00", @"Kartice\s+40,00\s+10,00\s+50,00", @"Trans\. račun\s+160,00\s+40,00\s+200,00", @"Ukupno\s+272,00\s+68,00\s+340,00",
                     @"VISA\s+40,00\s+10,00\s+50,00", @"UKUPNO :\s+3\s+90,00", @"Kupac A\s+90,00", @"Tvrtka B\s+200,00" })
@@ -313,7 +300,7 @@ namespace Tests
                 {
                     P<DateTimePicker>(f, "dtpDatum").Value = dan.Datum;
                     string pdf = Path.Combine(mapa.Put, dan.Datum.Day + ".pdf");
-                    Poruke.Uhvati(() => Spremi(P<SaveFileDialog>(f, "saveFileDialog1"), pdf, () => Klik(f, "Izradi_Click")));
+                    Poruke.Uhvati(() => Spremi(pdf, () => Klik(f, "Izradi_Click")));
                     Assert.Matches(@"Filter - Kat\.Br\. : F1\s+Količina : " + dan.Kol + " ", PdfTekst(pdf));
                 }
             }
