@@ -13,7 +13,7 @@ namespace Tests
     {
         static readonly string[] Datoteke = { "data.xml", "Service Manager.exe", "Service Manager.exe.config", "MySql.Data.dll", "QRCoder.dll", "x64/SQLite.Interop.dll", "x86/SQLite.Interop.dll" };
 
-        static string Pokreni(string naredba)
+        internal static string Pokreni(string naredba)
         {
             var p = Process.Start(new ProcessStartInfo("bash", "-c \"" + naredba + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
             string izlaz = p.StandardOutput.ReadToEnd();

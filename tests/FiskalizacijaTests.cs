@@ -147,13 +147,14 @@ namespace Tests
                 {
                     // J69's test send, with the settings read back from Fiskalizacija.sqlite.
                     Assert.StartsWith("Testna fiskalizacija uspjela.", Poruke.Uhvati(() => Klik(f, "TestirajFiskalizacijuKlik_Click")).Single());
-                    Assert.StartsWith("Račun fiskaliziran", IzdajRacun(f, "100,00"));
+                    Assert.StartsWith("Račun fiskaliziran", IzdajRacun(f, "105,00"));
                 });
+                DateTime izdan = DateTime.Now;
                 Dokument d = Assert.Single(Fiskalni(f));
                 Assert.Matches("^[0-9a-f]{32}$", d.ZKI);
                 Assert.True(Guid.TryParse(d.JIR, out _), d.JIR);
                 Assert.Equal("1 / POSL1 / 1", d.Oznaka);
-                Assert.Equal("125,00 €", d.Ukupno);
+                Assert.Equal("131,25 €", d.Ukupno);
 
                 var pr = Otvorena<PonudaRacun>();
                 Directory.CreateDirectory(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "QR"));
@@ -163,7 +164,16 @@ namespace Tests
                 Assert.Contains("ZKI : " + d.ZKI, tekst);
                 Assert.Contains("JIR : " + d.JIR, tekst);
                 using (var qr = new System.Drawing.Bitmap(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "QR", "qrSlika.png")))
-                    Assert.StartsWith("https://porezna.gov.hr/rn?zki=" + d.ZKI + "&datv=", new ZXing.BarcodeReader().Decode(qr).Text);
+                {
+                    string url = new ZXing.BarcodeReader().Decode(qr).Text;
+                    Assert.StartsWith("https://porezna.gov.hr/rn?zki=" + d.ZKI + "&datv=", url);
+                    Assert.EndsWith("&izn=13125", url);
+                    DateTime datv = DateTime.ParseExact(url.Split('=')[2].Split('&')[0], "yyyyMMdd_HHmm", null);
+                    Assert.InRange(izdan - datv, TimeSpan.Zero, TimeSpan.FromMinutes(3));
+                }
+                // The verification URL's time is zero-padded, and a storno carries its negative amount in cents.
+                Assert.Equal("https://porezna.gov.hr/rn?zki=abc&datv=20260305_0907&izn=-13125", Zovi(new PDFDokumenta(), "GenerirajQRCodePodatke",
+                    new Dokument { ZKI = "abc", DatumIzdavanja = new DateTime(2026, 3, 5, 9, 7, 0).Ticks, Ukupno = "-131,25 €" }));
                 Zatvori(f);
             }
         }

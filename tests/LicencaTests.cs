@@ -63,6 +63,15 @@ namespace Tests
                 Assert.Null(new LicDatabaseOperations().DohvatiLicencu().MAC);
                 a.Dispose(); akt.Dispose();
                 Poruke.Uhvati(() => f.Dispose());
+
+                // The licence store and the offline-start store are kept as the program keeps its own database.
+                new HelperDatabaseOperations();
+                foreach (string baza in new[] { "Licenca.sqlite", "Pomocna.sqlite" })
+                    using (var c = new SQLiteConnection("Data Source=" + baza))
+                    {
+                        c.Open();
+                        Assert.Contains("not a database", Assert.Throws<SQLiteException>(() => new SQLiteCommand("SELECT COUNT(*) FROM sqlite_master", c).ExecuteScalar()).Message);
+                    }
             }
         }
 
@@ -88,13 +97,9 @@ namespace Tests
                     };
                     Action<int> prijeDana = dana =>
                     {
-                        using (var c = new SQLiteConnection("Data Source=Pomocna.sqlite"))
-                        {
-                            c.Open();
-                            var cmd = new SQLiteCommand("UPDATE BezMreze SET DatumTick=@t", c);
-                            cmd.Parameters.AddWithValue("@t", DateTime.Now.AddDays(-dana).Ticks.ToString());
-                            cmd.ExecuteNonQuery();
-                        }
+                        var cmd = new SQLiteCommand("UPDATE BezMreze SET DatumTick=@t", Polje<SQLiteConnection>(hdo, "conn"));
+                        cmd.Parameters.AddWithValue("@t", DateTime.Now.AddDays(-dana).Ticks.ToString());
+                        cmd.ExecuteNonQuery();
                     };
 
                     Assert.Empty(Poruke.Uhvati(() => provjera(true).ZapocniProvjeru()));

@@ -80,9 +80,11 @@ namespace Tests
                 P<TextBox>(izNaloga, "tbTekst").Text = "Kočnice";
                 Poruke.Uhvati(() => Klik(izNaloga, "Spremi_Click"));
 
+                f.Show();
                 Klik(f, "PrikaziSvePodsjetnike_Click");
                 var dgv = P<DataGridView>(f, "dgvPodsjetnici");
-                Assert.Equal(2, dgv.Rows.Count);
+                Klik(f, "PrikaziSvePodsjetnike_Click");
+                Assert.Equal(new[] { "Kočnice", "Zamjena ulja" }, dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[4].Value));
                 P<RadioButton>(f, "rbRega").Checked = true;
                 P<TextBox>(f, "tbPojam").Text = "ZG";
                 Assert.Equal("VW", dgv.Rows.Cast<DataGridViewRow>().Single().Cells[2].Value);
@@ -103,8 +105,11 @@ namespace Tests
                 Klik(f, "IzmjeniPodsjetnik_Click");
                 var izmjena = Application.OpenForms.OfType<Novi_podsjetnik>().Last();
                 Assert.EndsWith("ZG-1", P<ComboBox>(izmjena, "cbVozilo").Text);
+                Assert.False(P<CheckBox>(izmjena, "chbIzvrsen").Checked);
                 P<TextBox>(izmjena, "tbTekst").Text = "Zamjena ulja i filtera";
                 Poruke.Uhvati(() => Klik(izmjena, "Spremi_Click"));
+                Assert.True(izmjena.IsDisposed);
+                Assert.False(dops.DohvatiSvePodsjetnike("STRANKA", false, "Ana").Single().Izvrsen);
                 Assert.Equal("Zamjena ulja i filtera", dgv.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[1].Value.ToString() == "Ana Anić").Cells[4].Value);
 
                 Odaberi(dgv, dgv.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[1].Value.ToString() == "Ana Anić").Index);
@@ -112,6 +117,7 @@ namespace Tests
                 Assert.Equal(2, dops.DohvatiSvePodsjetnike("SVI", false, "").Count);
                 Poruke.Uhvati(() => Klik(f, "PotvrdioBrisanje_Click"));
                 Assert.Equal(new[] { "Kočnice" }, dops.DohvatiSvePodsjetnike("SVI", false, "").Select(p => p.TekstPodsjetnika));
+                Poruke.Uhvati(() => f.Dispose());
             }
         }
 

@@ -1,6 +1,8 @@
 using System;
 using System.Data.SQLite;
+using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Service_Manager;
@@ -33,6 +35,42 @@ namespace Tests
                     c.Open();
                     var ex = Assert.Throws<SQLiteException>(() => new SQLiteCommand("SELECT COUNT(*) FROM Nalozi", c).ExecuteScalar());
                     Assert.Contains("not a database", ex.Message);
+                }
+            }
+        }
+
+        /// <summary>The X windows of that title (Mono gives each control one, named by its text).</summary>
+        static string[] Prozori(string naslov) => AzuriranjeTests.Pokreni("xdotool search --name '^" + naslov + "$'").Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
+
+        static string[] CekajNove(string naslov, string[] prije)
+        {
+            string[] novi = { };
+            for (int i = 0; i < 60 && novi.Length == 0; i++) { System.Threading.Thread.Sleep(500); novi = Prozori(naslov).Except(prije).ToArray(); }
+            return novi;
+        }
+
+        [Fact]
+        public void Drugi_primjerak_u_istoj_mapi_javlja_da_je_program_pokrenut_i_zavrsava()
+        {
+            using (var mapa = new RadnaMapa())
+            {
+                string exe = Path.Combine(RadnaMapa.Korijen(), "001_ServiceManager", "bin", "Release", "net48", "Service Manager.exe");
+                Func<Process> pokreni = () => Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\"") { WorkingDirectory = mapa.Put, UseShellExecute = false });
+                string[] ok = Prozori("OK"), aktiviraj = Prozori("Aktiviraj");
+                Process prvi = pokreni(), drugi = null;
+                try
+                {
+                    Assert.NotEmpty(CekajNove("Aktiviraj", aktiviraj));
+                    drugi = pokreni();
+                    string[] poruka = CekajNove("OK", ok);
+                    Assert.NotEmpty(poruka);
+                    AzuriranjeTests.Pokreni("xdotool mousemove --window " + poruka[0] + " 5 5 click 1");
+                    Assert.True(drugi.WaitForExit(20000));
+                    Assert.False(prvi.HasExited);
+                }
+                finally
+                {
+                    foreach (Process p in new[] { prvi, drugi }.Where(p => p != null && !p.HasExited)) { p.Kill(); p.WaitForExit(); }
                 }
             }
         }

@@ -64,6 +64,12 @@ namespace Tests
                 Assert.Equal(new[] { "30,00" }, Stupac(po, 2));
                 Assert.Equal("30,00", DOPS.DohvatiUsluguPoSifri("1").Cijena);
                 po.Dispose();
+
+                // The KPD that the search (PretragaKPDUsluge) hands back when it closes is saved for the service.
+                nu = new NovaUsluga(DOPS, DOPS.DohvatiUsluguPoSifri("1"), null);
+                nu.Namjesti_KPD("45.20.11");
+                Assert.Equal("45.20.11", DOPS.KPD_Dohvati_Sve_Usluge().Single(u => u.Naziv == "Zamjena ulja").KPD);
+                nu.Dispose();
             }
         }
 

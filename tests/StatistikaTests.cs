@@ -296,12 +296,16 @@ namespace Tests
             using (var mapa = new RadnaMapa())
             {
                 var f = new SkladisteNaDan(Baza());
-                foreach (var dan in new[] { new { Datum = new DateTime(2024, 3, 4), Kol = "5,00" }, new { Datum = new DateTime(2024, 3, 5), Kol = "3,00" } })
+                // Receipt of 5 at 10,00, then 2 sold for 40,00: the summary and the detail page agree with the movements.
+                foreach (var dan in new[] { new { Datum = new DateTime(2024, 3, 4), Kol = "5,00", Vrijednost = "50,00" }, new { Datum = new DateTime(2024, 3, 5), Kol = "3,00", Vrijednost = "10,00" } })
                 {
                     P<DateTimePicker>(f, "dtpDatum").Value = dan.Datum;
                     string pdf = Path.Combine(mapa.Put, dan.Datum.Day + ".pdf");
                     Poruke.Uhvati(() => Spremi(pdf, () => Klik(f, "Izradi_Click")));
-                    Assert.Matches(@"Filter - Kat\.Br\. : F1\s+Količina : " + dan.Kol + " ", PdfTekst(pdf));
+                    string tekst = PdfTekst(pdf);
+                    Assert.Matches(@"Filter - Kat\.Br\. : F1\s+Količina : " + dan.Kol + " Vrijednost : " + dan.Vrijednost, tekst);
+                    Assert.Matches(@"PRIMKA\s+P-1\s+5\s+50,00", tekst);
+                    Assert.Matches(@"Ukupno komada : " + dan.Kol + @"\s+Ukupna vrijednost : " + dan.Vrijednost, tekst);
                 }
             }
         }

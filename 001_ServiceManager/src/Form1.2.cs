@@ -471,7 +471,7 @@ namespace Service_Manager
             podsjetnik.Vozilo.Registracija = dgvPodsjetnici.Rows[dgvPodsjetnici.CurrentCell.RowIndex].Cells[3].Value.ToString();
             podsjetnik.TekstPodsjetnika = dgvPodsjetnici.Rows[dgvPodsjetnici.CurrentCell.RowIndex].Cells[4].Value.ToString();
             string lblDA = dgvPodsjetnici.Rows[dgvPodsjetnici.CurrentCell.RowIndex].Cells[5].Value.ToString();
-            podsjetnik.Izvrsen = lblDA == "DA" ? true : false;
+            podsjetnik.Izvrsen = lblDA == "NE" ? true : false;
             return podsjetnik;
         }
 
@@ -501,8 +501,10 @@ namespace Service_Manager
         {
             // The label text follows the selected row's status column.
             // AktivirajDeaktivirajPodsjetnik_Click passes this same text to the data layer as the
-            // action to perform.
-            if (dgvPodsjetnici.Rows[dgvPodsjetnici.CurrentCell.RowIndex].Cells[5].Value.ToString().ToUpper() == "DA")
+            // action to perform. Under Mono the grid raises this while it is cleared (no current
+            // cell) and while a row is added (its cells still empty).
+            if (dgvPodsjetnici.CurrentCell == null) return;
+            if ((dgvPodsjetnici.Rows[dgvPodsjetnici.CurrentCell.RowIndex].Cells[5].Value + "").ToUpper() == "DA")
             {
                 lblStatus.Text = "Deaktiviraj";
                 lblStatus.Location = new Point(442, 543);

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace Service_Manager
@@ -33,6 +34,7 @@ namespace Service_Manager
 
         public void Namjesti_KPD(string kpd)
         {
+            DOPS.Spremi_KPD_Vrijednosti(new List<Artikal>() { new Artikal() { Naziv = tbNaziv.Text, KPD = kpd, Artikal_je_usluga = true } });
         }
 
         private void Spremi_Click(object sender, EventArgs e)

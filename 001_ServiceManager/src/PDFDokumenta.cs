@@ -466,9 +466,8 @@ namespace Service_Manager
             // DatumValute below.
             DateTime datum = new DateTime(dokument.DatumIzdavanja);
 
-            // Date parts are concatenated without zero padding. For example, month 3 and day 5
-            // produce "35", and hour 9 with minute 7 produces "97".
-            podaci += "&datv=" + datum.Year + datum.Month + datum.Day + "_" + datum.Hour + datum.Minute;
+            // The verification URL takes the issue time as yyyyMMdd_HHmm.
+            podaci += "&datv=" + datum.ToString("yyyyMMdd_HHmm");
 
             // The "=" and the value are added only if parsing succeeds. On failure the URL ends in
             // a bare "&izn" with no amount.
@@ -477,10 +476,8 @@ namespace Service_Manager
             try
             {
                 string iznos = dokument.Ukupno;
-                // The last three characters of the stored total are cut off before parsing. Ukupno
-                // is therefore expected to end in a three-character currency suffix; any other
-                // ending leaves text that double.Parse cannot read.
-                iznos = iznos.Remove(iznos.Length - 3, 3);
+                // The stored total ends in its currency ("kn" or "€"), which is dropped before parsing.
+                iznos = iznos.Replace("kn", "").Replace("€", "");
                 iznos = iznos.Trim();
                 // This changes the culture of the whole current thread, not just this parse. Every
                 // later CurrentCulture parse or ToString on the same thread will use hr-HR, with a

@@ -11,11 +11,11 @@ namespace Service_Manager.Baze
         string query;
 
         /// <summary>
-        /// Konstruktor lokalne baze licence (Licenca.sqlite). Tablica se stvara ako je nema.
+        /// Konstruktor lokalne baze licence (Licenca.sqlite), šifrirane kao i baza programa. Tablica se stvara ako je nema.
         /// </summary>
         public LicDatabaseOperations()
         {
-            this.conn = new SQLiteConnection("Data Source=Licenca.sqlite;Version=3;Read Only=False;");
+            this.conn = new SQLiteConnection("Data Source=Licenca.sqlite;Version=3;Read Only=False;Password=CHANGE_ME_DB_PASSWORD");
             this.conn.Open();
             new SQLiteCommand("CREATE TABLE IF NOT EXISTS Licenca(Oznaka TEXT, MAC TEXT, Vrsta TEXT, AktivnaDo TEXT);", conn).ExecuteNonQuery();
         }

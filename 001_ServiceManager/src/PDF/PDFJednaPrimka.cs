@@ -74,7 +74,7 @@ namespace Service_Manager.PDF
                     if (!lisiSviDijeloviKataloski.Contains(kataloski))
                     {
                         lisiSviDijeloviKataloski.Add(kataloski);
-                        double ukupnaKolicina = 0, trenutnaKolicina = 0;
+                        double ukupnaKolicina = 0, trenutnaKolicina = 0, ukupnaVrijednost = 0;
                         for (int j = 0; j < lista.Count; j++)
                         {
                             f = new Font(BaseFont.CreateFont("c:/windows/fonts/arial.ttf", BaseFont.IDENTITY_H, BaseFont.EMBEDDED), 9);
@@ -97,6 +97,7 @@ namespace Service_Manager.PDF
                                     cij = di.JedinicnaCijena;
                                     ukupnaCijena = cij * kol;
                                     ukupnaCijena = Math.Round(ukupnaCijena, 2, MidpointRounding.AwayFromZero);
+                                    ukupnaVrijednost += ukupnaCijena;
 
                                 }
                                 catch(Exception e)
@@ -118,13 +119,11 @@ namespace Service_Manager.PDF
                             }
                         }
 
-                        var t = lista.ElementAt(i);
+                        // The summary row is an entry of its own, with the part's net quantity and value.
+                        var t = new PrimkaStavka { Naziv = temp.Naziv, Kataloski = kataloski, Ukupno = ukupnaVrijednost.ToString() };
                         // Parts whose movements net to zero are left out of the summary page.
                         if(ukupnaKolicina != 0)
                         {
-                            // The summary reuses the first list entry for this catalogue number
-                            // and overwrites its Kol with the net quantity. This changes the
-                            // caller's object.
                             t.Kol = Broj.SrediBroj(ukupnaKolicina.ToString());
                             try
                             {
@@ -183,7 +182,7 @@ namespace Service_Manager.PDF
                     if (!prolaziKroz.Contains(kataloski))
                     {
                         prolaziKroz.Add(kataloski);
-                        double ukupnaKolicina = 0, trenutnaKolicina = 0;
+                        double ukupnaKolicina = 0, trenutnaKolicina = 0, ukupnaVrijednost = 0;
                         for (int j = 0; j < lista.Count; j++)
                         {
                             f = new Font(BaseFont.CreateFont("c:/windows/fonts/arial.ttf", BaseFont.IDENTITY_H, BaseFont.EMBEDDED), 9);
@@ -209,6 +208,7 @@ namespace Service_Manager.PDF
                                     cij = di.JedinicnaCijena;
                                     ukupnaCijena = cij * kol;
                                     ukupnaCijena = Math.Round(ukupnaCijena, 2, MidpointRounding.AwayFromZero);
+                                    ukupnaVrijednost += ukupnaCijena;
                                     
                                 }
                                 catch(Exception e)
@@ -237,9 +237,7 @@ namespace Service_Manager.PDF
                         y -= 15;
 
 
-                        // The "Ukupna vrijednost" line prints the same summed quantity as the line
-                        // above it. No value total is accumulated here.
-                        ColumnText.ShowTextAligned(canvas, Element.ALIGN_LEFT, new Phrase("Ukupna vrijednost : " + Broj.SrediBroj(ukupnaKolicina.ToString()), f), 450, y, 0);
+                        ColumnText.ShowTextAligned(canvas, Element.ALIGN_LEFT, new Phrase("Ukupna vrijednost : " + Broj.SrediBroj(ukupnaVrijednost.ToString()), f), 450, y, 0);
                     }
                 }
 

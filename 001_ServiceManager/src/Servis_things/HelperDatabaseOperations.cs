@@ -10,11 +10,11 @@ namespace Service_Manager.Servis_things
         string query;
 
         /// <summary>
-        /// Konstruktor pomoćne baze (Pomocna.sqlite): pokretanja bez mreže i korištenje demo licence na ovom računalu.
+        /// Konstruktor pomoćne baze (Pomocna.sqlite), šifrirane kao i baza programa: pokretanja bez mreže i korištenje demo licence na ovom računalu.
         /// </summary>
         public HelperDatabaseOperations()
         {
-            this.conn = new SQLiteConnection("Data Source=Pomocna.sqlite;Version=3;Read Only=False;");
+            this.conn = new SQLiteConnection("Data Source=Pomocna.sqlite;Version=3;Read Only=False;Password=CHANGE_ME_DB_PASSWORD");
             this.conn.Open();
             new SQLiteCommand("CREATE TABLE IF NOT EXISTS BezMreze(DatumTick TEXT); CREATE TABLE IF NOT EXISTS Demo(DatumTick TEXT);", conn).ExecuteNonQuery();
         }
