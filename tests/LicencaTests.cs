@@ -72,6 +72,14 @@ namespace Tests
                         c.Open();
                         Assert.Contains("not a database", Assert.Throws<SQLiteException>(() => new SQLiteCommand("SELECT COUNT(*) FROM sqlite_master", c).ExecuteScalar()).Message);
                     }
+                // A licence that another tool writes into the store is none.
+                File.Delete("Licenca.sqlite");
+                using (var c = new SQLiteConnection("Data Source=Licenca.sqlite"))
+                {
+                    c.Open();
+                    new SQLiteCommand("CREATE TABLE Licenca(Oznaka TEXT, MAC TEXT, Vrsta TEXT, AktivnaDo TEXT); INSERT INTO Licenca VALUES('F-X', '000000000000', 'TRAJNA', '0');", c).ExecuteNonQuery();
+                }
+                Assert.Null(new LicDatabaseOperations().DohvatiLicencu().MAC);
             }
         }
 

@@ -15,9 +15,29 @@ namespace Service_Manager.Baze
         /// </summary>
         public LicDatabaseOperations()
         {
-            this.conn = new SQLiteConnection("Data Source=Licenca.sqlite;Version=3;Read Only=False;Password=CHANGE_ME_DB_PASSWORD");
-            this.conn.Open();
-            new SQLiteCommand("CREATE TABLE IF NOT EXISTS Licenca(Oznaka TEXT, MAC TEXT, Vrsta TEXT, AktivnaDo TEXT);", conn).ExecuteNonQuery();
+            this.conn = Otvori("Licenca.sqlite", "CREATE TABLE IF NOT EXISTS Licenca(Oznaka TEXT, MAC TEXT, Vrsta TEXT, AktivnaDo TEXT);");
+        }
+
+        /// <summary>
+        /// Otvara bazu šifriranu lozinkom baze programa i stvara tablice kojih nema. Datoteka koju program nije
+        /// zapisao (ne čita se tom lozinkom) ne vrijedi ništa: zamjenjuje se praznom.
+        /// </summary>
+        internal static SQLiteConnection Otvori(string baza, string tablice)
+        {
+            SQLiteConnection c = new SQLiteConnection("Data Source=" + baza + ";Version=3;Read Only=False;Password=CHANGE_ME_DB_PASSWORD");
+            c.Open();
+            try
+            {
+                new SQLiteCommand(tablice, c).ExecuteNonQuery();
+            }
+            catch (SQLiteException)
+            {
+                c.Close();
+                System.IO.File.Delete(baza);
+                c.Open();
+                new SQLiteCommand(tablice, c).ExecuteNonQuery();
+            }
+            return c;
         }
 
         /// <summary>

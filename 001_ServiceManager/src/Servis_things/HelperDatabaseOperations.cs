@@ -14,9 +14,7 @@ namespace Service_Manager.Servis_things
         /// </summary>
         public HelperDatabaseOperations()
         {
-            this.conn = new SQLiteConnection("Data Source=Pomocna.sqlite;Version=3;Read Only=False;Password=CHANGE_ME_DB_PASSWORD");
-            this.conn.Open();
-            new SQLiteCommand("CREATE TABLE IF NOT EXISTS BezMreze(DatumTick TEXT); CREATE TABLE IF NOT EXISTS Demo(DatumTick TEXT);", conn).ExecuteNonQuery();
+            this.conn = Baze.LicDatabaseOperations.Otvori("Pomocna.sqlite", "CREATE TABLE IF NOT EXISTS BezMreze(DatumTick TEXT); CREATE TABLE IF NOT EXISTS Demo(DatumTick TEXT);");
         }
 
         internal DateTime Dohvati_datum_bez_mreze()
