@@ -54,13 +54,9 @@ namespace Tests
                 try
                 {
                     var app = Process.Start(new ProcessStartInfo("mono", "Ažuriranje.exe") { WorkingDirectory = bin, UseShellExecute = false });
-                    string prozor = "";
-                    for (int i = 0; i < 60 && prozor == ""; i++) { System.Threading.Thread.Sleep(500); prozor = Pokreni("xdotool search --name '^Novosti za test$' | head -1"); }
-                    Assert.NotEqual("", prozor);
+                    Assert.NotEmpty(PokretanjeTests.CekajNove("Novosti za test", new string[0]));
                     Pokreni("xdotool mousemove --window $(xdotool search --name '^Pokreni$' | head -1) 10 10 click 1");
-                    string ok = "";
-                    for (int i = 0; i < 60 && ok == ""; i++) { System.Threading.Thread.Sleep(500); ok = Pokreni("xdotool search --name '^OK$' | head -1"); }
-                    Pokreni("xdotool mousemove --window " + ok + " 5 5 click 1");
+                    Pokreni("xdotool mousemove --window " + PokretanjeTests.CekajNove("OK", new string[0])[0] + " 5 5 click 1");
                     Assert.True(app.WaitForExit(20000));
                 }
                 finally { RadnaMapa.Zaustavi(server); }

@@ -42,7 +42,8 @@ namespace Tests
         /// <summary>The X windows of that title (Mono gives each control one, named by its text).</summary>
         static string[] Prozori(string naslov) => AzuriranjeTests.Pokreni("xdotool search --name '^" + naslov + "$'").Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
 
-        static string[] CekajNove(string naslov, string[] prije)
+        /// <summary>Waits (up to 30 s) for windows of that title that were not there before.</summary>
+        internal static string[] CekajNove(string naslov, string[] prije)
         {
             string[] novi = { };
             for (int i = 0; i < 60 && novi.Length == 0; i++) { System.Threading.Thread.Sleep(500); novi = Prozori(naslov).Except(prije).ToArray(); }

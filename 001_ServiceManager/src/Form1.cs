@@ -16,10 +16,11 @@ namespace Service_Manager
         {
             // The count includes this process, so more than one match means another copy with the
             // same executable name is already running.
-            bool vec_pokrenut = System.Diagnostics.Process.GetProcessesByName(System.IO.Path.GetFileNameWithoutExtension(System.Reflection.Assembly.GetEntryAssembly().Location)).Count() > 1;
+            string exe = System.Reflection.Assembly.GetEntryAssembly().Location;
+            bool vec_pokrenut = System.Diagnostics.Process.GetProcessesByName(System.IO.Path.GetFileNameWithoutExtension(exe)).Count() > 1;
             // Under Mono every other Mono process goes by the runtime's name, so the copies are counted by their command line.
             if (Type.GetType("Mono.Runtime") != null && Directory.Exists("/proc"))
-                vec_pokrenut |= Directory.GetDirectories("/proc").Count(d => Pokrenut_u_Monu(d, Path.GetFileName(System.Reflection.Assembly.GetEntryAssembly().Location))) > 1;
+                vec_pokrenut |= Directory.GetDirectories("/proc").Count(d => Pokrenut_u_Monu(d, Path.GetFileName(exe))) > 1;
             if (vec_pokrenut)
             {
                 MessageBox.Show("Program je već pokrenut."); //Provjera da se ne može pokrenuti još jedan program
@@ -60,10 +61,11 @@ namespace Service_Manager
         /// </summary>
         private static bool Pokrenut_u_Monu(string proces, string exe)
         {
+            if (!Path.GetFileName(proces).All(char.IsDigit)) return false;
             try
             {
                 string[] argumenti = File.ReadAllText(Path.Combine(proces, "cmdline")).Split('\0');
-                return Path.GetFileName(proces).All(char.IsDigit) && Path.GetFileName(argumenti[0]).StartsWith("mono") && argumenti.Any(a => Path.GetFileName(a) == exe);
+                return Path.GetFileName(argumenti[0]).StartsWith("mono") && argumenti.Any(a => Path.GetFileName(a) == exe);
             }
             catch (Exception) { return false; }
         }
