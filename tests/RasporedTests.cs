@@ -191,6 +191,14 @@ namespace Tests
                 Assert.Equal(new[] { "Termin uspješno obrisan." }, Klik(Otvorena<RasporedBrisanjeTermina>(), "PotvrdioBrisanje_Click"));
                 Assert.Equal("", Stupac(dgv, 1, "10 : 00", 1)[0]);
                 Assert.Equal("Ana Anić", DOPS.DohvatiRasporedZaDan(Uto).Single().Narucitelj);
+
+                // Deleting one of a customer's bookings that day leaves the services of the other.
+                Assert.Empty(Unesi(new NoviRaspored(DOPS, null, t, "Marko", Uto, "13 : 00", Tjedan(DOPS), null), "Ivo Ivić", true, "13 : 00", "0 : 30", "Mali servis"));
+                Assert.Empty(Unesi(new NoviRaspored(DOPS, null, t, "Pero", Uto, "14 : 00", Tjedan(DOPS), null), "Ivo Ivić", false, "14 : 00", "0 : 30", "Pranje"));
+                Klikni(dgv, "SviDGVovi_CellClick", t, "13 : 00", 1);
+                Klik(Otvorena<RasporedPregledaj>(), "Obrisi_Click");
+                Klik(Otvorena<RasporedBrisanjeTermina>(), "PotvrdioBrisanje_Click");
+                Assert.Equal("Pranje", DOPS.DohvatiRasporedZaCeliju(Uto, "14 : 00", "Pero", "Ivo").listaStavki.Single().Naziv);
                 ZatvoriSve();
             }
         }

@@ -849,13 +849,13 @@ namespace Service_Manager
         }
 
         /// <summary>
-        /// Method to create the database StavkeRasporeda
+        /// Method to create the database RasporedStavke
         /// </summary>
         private void NapraviBazuStavkeRasporeda()
         {
             try
             {
-                query = "CREATE TABLE 'StavkeRasporeda' ('Oznaka' TEXT,'Datum' TEXT,'Narucitelj' TEXT, 'Naziv' TEXT, 'Trajanje' TEXT);";
+                query = "CREATE TABLE RasporedStavke('Datum' TEXT,'Vrijeme' TEXT,'Narucitelj' TEXT, 'Registracija' TEXT,'Usluga' TEXT,'Trajanje' TEXT)";
                 izvrsiKomandu();
             }
             catch (Exception ex)

@@ -64,7 +64,7 @@ namespace Service_Manager
             {
                 // Only this exact table-missing message creates the table and retries. Any other
                 // error is dropped silently, and items saved before the error stay written.
-                if (er.Message.Contains("no such table: StavkeRasporeda"))
+                if (er.Message.Contains("no such table: RasporedStavke"))
                 {
                     NapraviBazuStavkeRasporeda();
                     SpremiStavkeRasporeda(r);
@@ -76,12 +76,12 @@ namespace Service_Manager
         {
             try
             {
-                // The booking row is matched by date, customer and vehicle, but its items only by
-                // date and customer. All item rows for that customer on that day are removed.
+                // The booking row is matched by date, customer and vehicle, and its items by
+                // date, time and customer, so only that booking's item rows are removed.
                 query = "DELETE FROM Raspored WHERE Datum='" + SqlTekst(ras.Datum) + "' AND Narucitelj='" + SqlTekst(ras.Narucitelj) + "' AND Vozilo='" + SqlTekst(ras.Vozilo) + "';";
                 izvrsiKomandu();
 
-                query = "DELETE FROM RasporedStavke WHERE Datum='" + SqlTekst(ras.Datum) + "' AND Narucitelj='" + SqlTekst(ras.Narucitelj) + "';";
+                query = "DELETE FROM RasporedStavke WHERE Datum='" + SqlTekst(ras.Datum) + "' AND Vrijeme='" + SqlTekst(ras.PravoVrijeme) + "' AND Narucitelj='" + SqlTekst(ras.Narucitelj) + "';";
                 izvrsiKomandu();
 
                 return true;
