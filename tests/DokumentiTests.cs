@@ -152,6 +152,8 @@ namespace Tests
                 PonudaRacun p = Otvori(f, "Ponuda_Click");
                 DodajStavku(p, "F1", "Filter ulja", "1", "100,00", "0");
                 DodajStavku(p, "U1", "Zamjena ulja", "1", "50,00", "0");
+                // A line that is neither stock nor a service becomes the first service.
+                Assert.Equal(new[] { "Zamjena ulja" }, dops.DohvatiNaziveUsluga());
                 Application.OpenForms.OfType<Service_Manager.Servis_things.PopustKupca>().Single().GetType()
                     .GetMethod("Primjeni_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Application.OpenForms.OfType<Service_Manager.Servis_things.PopustKupca>().Single(), new object[] { null, EventArgs.Empty });
                 DataGridView dgv = K<DataGridView>(p, "dgv");

@@ -169,14 +169,15 @@ namespace Service_Manager
                     {
                         try
                         {
-                            // The next code is MAX(Sifra)+1. With an empty table MAX returns NULL,
-                            // GetInt32 throws, and the catch skips the insert.
+                            // The next code is MAX(Sifra)+1. With an empty table MAX returns NULL
+                            // and the first code is 1.
                             int brojacSifri = 0;
                             query = "SELECT MAX(Sifra) FROM Usluge;";
                             stvoriReader();
                             while (reader.Read())
                             {
-                                brojacSifri = reader.GetInt32(0);
+                                if (!reader.IsDBNull(0))
+                                    brojacSifri = reader.GetInt32(0);
                             }
                             brojacSifri++;
                             query = "INSERT INTO Usluge(Sifra,Naziv,Cijena,Normativ) VALUES('" + brojacSifri + "','" + TekstZaUpit(naziv) + "','" + TekstZaUpit(cijena) + "','0');";
@@ -333,7 +334,7 @@ namespace Service_Manager
 
         /// <summary>
         /// Checks a proposed fiscal invoice number against this year's maximum. The proposal is
-        /// kept only when it equals max+1; otherwise 1 is returned.
+        /// kept only when it equals max+1; otherwise this year's max+1 is returned.
         /// </summary>
         internal int Provjeri_broj_fiskalnog(int poslaniRedniBroj)
         {
@@ -391,7 +392,7 @@ namespace Service_Manager
                 }
                 else
                 {
-                    finalniBroj = 1;
+                    finalniBroj = brojBaza;
                 }
                 #endregion
             }
