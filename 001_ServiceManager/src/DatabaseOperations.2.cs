@@ -330,10 +330,8 @@ namespace Service_Manager {
                 double dbl = 0;
                 string txtIznos = "";
                 for(int i = 0; i < listaRacuna.Count; i++) {
-                    // The amount is looked up by Oznaka and the current calendar year, not by the
-                    // period's year. For a period in another year, invoices are still counted in
-                    // NapTransakcijskih but may add nothing to the amount.
-                    query = "SELECT Ukupno FROM Dokumenti WHERE VrstaDokumenta='RAČUN' AND Oznaka='" + SqlTekst(listaRacuna.ElementAt(i)) + "' AND Godina='" + DateTime.Now.Year + "';";
+                    // The amount is looked up by Oznaka within the same tick range as the period.
+                    query = "SELECT Ukupno FROM Dokumenti WHERE VrstaDokumenta='RAČUN' AND Oznaka='" + SqlTekst(listaRacuna.ElementAt(i)) + "' AND DatumIzdavanja BETWEEN '" + odTicka + "' AND '" + doTicka + "';";
                     stvoriReader();
                     while(reader.Read()) {
                         txtIznos = reader["Ukupno"].ToString();
@@ -366,7 +364,7 @@ namespace Service_Manager {
                 dbl = 0;
                 txtIznos = "";
                 for(int i = 0; i < listaFiskalnih.Count; i++) {
-                    query = "SELECT Ukupno FROM Dokumenti WHERE VrstaDokumenta='FISKALNIRAČUN' AND Oznaka='" + SqlTekst(listaFiskalnih.ElementAt(i)) + "' AND Godina='" + DateTime.Now.Year + "';";
+                    query = "SELECT Ukupno FROM Dokumenti WHERE VrstaDokumenta='FISKALNIRAČUN' AND Oznaka='" + SqlTekst(listaFiskalnih.ElementAt(i)) + "' AND DatumIzdavanja BETWEEN '" + odTicka + "' AND '" + doTicka + "';";
                     stvoriReader();
                     while(reader.Read()) {
                         txtIznos = reader["Ukupno"].ToString();
