@@ -200,6 +200,17 @@ namespace Tests
                 Assert.Equal("15,00", DOPS.NadiDioPoKataloskom("C2").ProdajnaCijena);
                 Assert.Equal(new[] { "R-1" }, Stupac(pp, 3));
                 pp.Dispose();
+
+                // An edited receipt keeps its number when a later one exists.
+                np = new NovaPrimka(DOPS, null, null);
+                Stavka(np, "Filter zraka", "C2", "2", "10", "", "15");
+                Upisi(np, "cbDobavljac", "Auto dijelovi", "tbBrojRacuna", "R-2");
+                Klik(np, "Spremi_Click");
+                pp = new PregledPrimki(DOPS);
+                DvoKlik(pp, Stupac(pp, 3).IndexOf("R-1"));
+                Assert.Equal(new[] { "Primka uspješno spremljena." }, Klik(Otvorena<NovaPrimka>(), "Spremi_Click"));
+                Assert.Equal(new[] { "1", "2" }, new[] { "R-1", "R-2" }.Select(r => Stupac(pp, 0)[Stupac(pp, 3).IndexOf(r)]));
+                pp.Dispose();
             }
         }
 

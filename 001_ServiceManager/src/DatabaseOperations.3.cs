@@ -529,7 +529,8 @@ namespace Service_Manager
         /// <summary>
         /// Order matters: the old header and rows are removed, the old quantities are taken out of
         /// stock, and SpremiPrimku then inserts the receipt again and adds the new quantities.
-        /// SpremiPrimku takes its row number from DohvatiBrojNovePrimke, not from pr.Rbr.
+        /// SpremiPrimku takes its row number from DohvatiBrojNovePrimke, so the old number is written
+        /// back afterwards when the year is unchanged.
         /// </summary>
         internal bool AzurirajPrimku(Primka pr, Primka staraPrimka)
         {
@@ -541,7 +542,13 @@ namespace Service_Manager
                 query = "DELETE FROM PrimkaStavke WHERE Datum='" + UdvostruciNavodnike(staraPrimka.Datum) + "' AND BrojRacuna='" + UdvostruciNavodnike(staraPrimka.BrojRacuna) + "';";
                 izvrsiKomandu();
                 SkiniSaSkladistaZbogPrimke(staraPrimka);
-                return SpremiPrimku(pr);
+                bool spremljeno = SpremiPrimku(pr);
+                if (pr.Godina == staraPrimka.Godina)
+                {
+                    query = "UPDATE Primka SET Rbr='" + UdvostruciNavodnike(pr.Rbr) + "' WHERE Datum='" + UdvostruciNavodnike(pr.Datum) + "' AND Dobavljac='" + UdvostruciNavodnike(pr.Dobavljac) + "' AND BrojRacuna='" + UdvostruciNavodnike(pr.BrojRacuna) + "';";
+                    izvrsiKomandu();
+                }
+                return spremljeno;
             }
             catch (Exception e)
             {
@@ -563,7 +570,7 @@ namespace Service_Manager
                 {
                     PrimkaStavka stavka = staraPrimka.listaDijelova.ElementAt(i);
                     string trenutnoStanjeSkladista = "";
-                    query = "SELECT Kolicina FROM Skladiste WHERE Naziv='" + UdvostruciNavodnike(stavka.Naziv) + "' AND Kataloski='" + UdvostruciNavodnike(stavka.Kataloski) + "';";
+                    query = "SELECT Kolicina FROM Skladiste WHERE Naziv='" + UdvostruciNavodnike(IspraviTekst(stavka.Naziv)) + "' AND Kataloski='" + UdvostruciNavodnike(stavka.Kataloski) + "';";
                     stvoriReader();
                     while (reader.Read())
                     {
@@ -575,7 +582,7 @@ namespace Service_Manager
                         double izdanaKol = double.Parse(stavka.Kol, CultureInfo.CurrentCulture);
                         double novaKol = trnKol - izdanaKol;
 
-                        query = "UPDATE Skladiste SET Kolicina='" + UdvostruciNavodnike(Broj.SrediBroj(novaKol.ToString())) + "' WHERE Naziv='" + UdvostruciNavodnike(stavka.Naziv) + "';";
+                        query = "UPDATE Skladiste SET Kolicina='" + UdvostruciNavodnike(Broj.SrediBroj(novaKol.ToString())) + "' WHERE Naziv='" + UdvostruciNavodnike(IspraviTekst(stavka.Naziv)) + "';";
                         izvrsiKomandu();
                     }
                 }
@@ -664,7 +671,7 @@ namespace Service_Manager
                     {
                         double trKol = double.Parse(trenutnaKol, CultureInfo.CurrentCulture);
                         kol += trKol;
-                        query = "UPDATE Skladiste SET Kolicina='" + UdvostruciNavodnike(Broj.SrediBroj(kol.ToString())) + "' WHERE Naziv='" + UdvostruciNavodnike(stavka.Naziv) + "' AND Kataloski='"+UdvostruciNavodnike(stavka.Kataloski)+"';";
+                        query = "UPDATE Skladiste SET Kolicina='" + UdvostruciNavodnike(Broj.SrediBroj(kol.ToString())) + "' WHERE Naziv='" + UdvostruciNavodnike(IspraviTekst(stavka.Naziv)) + "' AND Kataloski='"+UdvostruciNavodnike(stavka.Kataloski)+"';";
                         izvrsiKomandu();
                     }
                     else
@@ -681,7 +688,7 @@ namespace Service_Manager
                     {
                         // The log keeps the old selling price, formatted by SrediBroj, next to the
                         // new one. Date and year come from the clock, not from the receipt.
-                        query = "UPDATE Skladiste SET ProdajnaCijena='" + UdvostruciNavodnike(stavka.ProdajnaCijena) + "' WHERE Kataloski='" + UdvostruciNavodnike(stavka.Kataloski) + "' AND Naziv='" + UdvostruciNavodnike(stavka.Naziv) + "';";
+                        query = "UPDATE Skladiste SET ProdajnaCijena='" + UdvostruciNavodnike(stavka.ProdajnaCijena) + "' WHERE Kataloski='" + UdvostruciNavodnike(stavka.Kataloski) + "' AND Naziv='" + UdvostruciNavodnike(IspraviTekst(stavka.Naziv)) + "';";
                         izvrsiKomandu();
                         string godina = DateTime.Now.Year.ToString();
                         string datum = DateTime.Now.ToString("dd.MM.yyyy.");
@@ -855,7 +862,8 @@ namespace Service_Manager
                     stvoriReader();
                     while (reader.Read())
                     {
-                        rbr = reader.GetInt32(0);
+                        if (!reader.IsDBNull(0))
+                            rbr = reader.GetInt32(0);
                     }
                     if (rbr > maksimalniRbr)
                         maksimalniRbr = rbr;
