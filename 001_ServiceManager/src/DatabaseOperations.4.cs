@@ -422,7 +422,7 @@ namespace Service_Manager
             List<Dio> lista_dijelova = new List<Dio>();
             try
             {
-                query = "SELECT * FROM NaloziDijelovi WHERE BrojNaloga='" + OcistiZaUpit(odabraniNalog.OznakaRn) + "' AND Datum='" + OcistiZaUpit(odabraniNalog.DatumIzrade) + "' AND Stranka='" + OcistiZaUpit(odabraniNalog.Stranka.Naziv) + "';";
+                query = "SELECT * FROM NaloziDijelovi WHERE BrojNaloga='" + OcistiZaUpit(odabraniNalog.OznakaRn) + "' AND Datum='" + OcistiZaUpit(odabraniNalog.DatumIzrade) + "' AND Stranka='" + IspraviTekst(odabraniNalog.Stranka.Naziv) + "';";
                 stvoriReader();
                 while (reader.Read())
                 {
