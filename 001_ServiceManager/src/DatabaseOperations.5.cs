@@ -594,18 +594,15 @@ namespace Service_Manager
                 d.Godina = stariD.Godina;
 
                 // Old items are returned to stock before SpremiDokument takes the new ones out, so
-                // the net change is the difference between the two lists. The check uses the new
-                // document's type; an ODOBRENJE passes it and is also returned again inside
-                // SpremiDokument.
-                if (d.VrstaDokumenta != "PONUDA")
+                // the net change is the difference between the two lists. The check uses the old
+                // document's type, since only types other than PONUDA and ODOBRENJE took stock out.
+                if (stariD.VrstaDokumenta != "PONUDA" && stariD.VrstaDokumenta != "ODOBRENJE")
                 {
                     VratiNaSkladiste(stariD.ListaStavki);
                 }
 
-                // The return value of SpremiDokument is not checked, so this reports true even
-                // when the save showed its own error and returned false.
-                SpremiDokument(d); //spremamo dokument kao i obično - svi insert i update gotovi su na svom mjestu, nema duplikata
-                return true;
+                // The result of SpremiDokument is passed on, so a failed save reports false.
+                return SpremiDokument(d); //spremamo dokument kao i obično - svi insert i update gotovi su na svom mjestu, nema duplikata
             }
             catch (Exception e)
             {
