@@ -58,7 +58,7 @@ namespace Service_Manager
       
             try
             {
-                query = "SELECT * FROM Nalozi WHERE BrojNaloga='"+ZastitiNavodnike(brNaloga)+"' AND Stranka='"+vlasnik+"';";
+                query = "SELECT * FROM Nalozi WHERE BrojNaloga='"+ZastitiNavodnike(brNaloga)+"' AND Stranka='"+IspraviTekst(vlasnik)+"';";
                 stvoriReader();
                 while (reader.Read())
                 {
