@@ -382,7 +382,7 @@ namespace Service_Manager
                         // Linked rows are found by the old owner, maker, chassis and plate
                         // together. An order whose stored values differ in any one of these keeps
                         // the old vehicle data.
-                        query = "UPDATE Nalozi SET VProizvodac='" + Navodnici(novo_proizvodac) + "', VSasija='" + Navodnici(novo_sasija) + "',VRega='" + Navodnici(novo_rega) + "' WHERE Stranka='" + Navodnici(staro_vlasnik) + "' AND VProizvodac='" + Navodnici(staro_proizvodac) + "' AND VSasija='" + Navodnici(staro_sasija) + "' AND VRega='" + Navodnici(staro_rega) + "';";
+                        query = "UPDATE Nalozi SET VProizvodac='" + Navodnici(novo_proizvodac) + "', VSasija='" + Navodnici(novo_sasija) + "',VRega='" + Navodnici(novo_rega) + "' WHERE Stranka='" + IspraviTekst(staro_vlasnik) + "' AND VProizvodac='" + Navodnici(staro_proizvodac) + "' AND VSasija='" + Navodnici(staro_sasija) + "' AND VRega='" + Navodnici(staro_rega) + "';";
                         izvrsiKomandu();
 
                         query = "UPDATE Raspored SET Vozilo='" + Navodnici(novo_proizvodac) + "',Model='" + Navodnici(novo_model) + "',Registracija='" + Navodnici(novo_rega) + "' WHERE Narucitelj='" + Navodnici(staro_vlasnik) + "' AND Vozilo='" + Navodnici(staro_proizvodac) + "' AND Model='" + Navodnici(staro_model) + "' AND Registracija='" + Navodnici(staro_rega) + "';";
@@ -399,8 +399,10 @@ namespace Service_Manager
                 {
                     // Only the missing-column error is handled here: once PopraviTablicuVozila
                     // reports success the insert is repeated once. Any other failure in the inner
-                    // block is swallowed, so the method still returns true, and the order and
-                    // schedule updates are skipped because they come after the insert.
+                    // block goes on to the outer handler, so the method returns false, and the order
+                    // and schedule updates are skipped because they come after the insert. Only the
+                    // schedule's tables may be missing, as they are made when a schedule is first saved.
+                    if (!ex.Message.Contains("table Vozila has no column named IstjekRegistracije") && !ex.Message.Contains("no such table: Raspored")) throw;
                     if (ex.Message.Contains("table Vozila has no column named IstjekRegistracije")) { if (PopraviTablicuVozila()) { string podsjetnik = v.PodsjetnikNaRegistraciju ? "DA" : "NE"; query = "INSERT INTO Vozila(Vlasnik,Proizvodac,Model,Tip,Snaga,Registracija,Sasija,Godiste,IstjekRegistracije,PodsjetnikNaRegistraciju,TickIstjeka) VALUES('" + IspraviTekst(v.Vlasnik) + "','" + Navodnici(v.Proizvodac) + "','" + Navodnici(v.Model) + "','" + Navodnici(v.Tip) + "','" + Navodnici(v.Snaga) + "','" + Navodnici(v.Registracija) + "','" + Navodnici(v.Sasija) + "','" + Navodnici(v.Godiste) + "','" + Navodnici(v.IstjekRegistracije) + "','" + podsjetnik + "','" + v.TickIstjeka + "');"; izvrsiKomandu(); } }
                 }
 
