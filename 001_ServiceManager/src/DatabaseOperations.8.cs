@@ -102,21 +102,21 @@ namespace Service_Manager
                             query = "ALTER TABLE Usluge ADD Normativ TEXT;";
                             izvrsiKomandu();
 
-                            // The recursive call repeats the Sifra lookup and the insert. Its own
-                            // result is not used, so this call returns true whether or not the
-                            // retry succeeded.
-                            SpremiNovuUslugu(sifraStareUsluge, naziv, cijena, normativ);
+                            // The recursive call repeats the Sifra lookup and the insert, and its
+                            // result is returned as the result of this call.
+                            return SpremiNovuUslugu(sifraStareUsluge, naziv, cijena, normativ);
                         }
                         catch (Exception)
                         {
                             
                         }
                     }
+
+                    throw;
                 }
 
-                // Reached after any inner insert failure, including ones other than the missing
-                // column. Only errors outside the inner try, such as the Sifra lookup, show a
-                // message and return false.
+                // Reached only after a successful insert. Other errors show a message and
+                // return false.
                 return true;
                 
             }
@@ -611,6 +611,8 @@ namespace Service_Manager
         {
             try
             {
+
+                string stranka = IspraviTekst(n.Stranka.Naziv);
 
                 // Nalozi and NaloziDijelovi are cleared by order number and date only.
                 // NaloziUsluge also matches the client, so if the client changed, the old service
