@@ -491,7 +491,10 @@ namespace Service_Manager
             {
                 #region U određenom periodu
 
-                query = "SELECT COUNT(DISTINCT rbr) FROM Nalozi WHERE Tick BETWEEN '" + dtpOd + "' AND '" + dtpDo + "';";
+                long odTick = new DateTime(dtpOd.Value.Year, dtpOd.Value.Month, dtpOd.Value.Day, 00, 00, 00).Ticks;
+                long doTick = new DateTime(dtpDo.Value.Year, dtpDo.Value.Month, dtpDo.Value.Day, 23, 59, 59).Ticks;
+
+                query = "SELECT COUNT(DISTINCT rbr) FROM Nalozi WHERE Tick BETWEEN '" + odTick + "' AND '" + doTick + "';";
                 stvoriReader();
 
                 while (reader.Read())
@@ -531,7 +534,7 @@ namespace Service_Manager
                 st.NajDatumNaloga = dat;
                 st.NajIznosNaloga = n.ToString();
                 //PONUDE
-                query = "SELECT COUNT(DISTINCT Oznaka) FROM Dokumenti WHERE Datum='" + DateTime.Now.ToString("dd.MM.yyyy.") + "' AND VrstaDokumenta='PONUDA';";
+                query = "SELECT COUNT(DISTINCT Oznaka) FROM Dokumenti WHERE DatumIzdavanja BETWEEN '" + odTick + "' AND '" + doTick + "' AND VrstaDokumenta='PONUDA';";
                 stvoriReader();
 
                 while (reader.Read())
@@ -542,7 +545,7 @@ namespace Service_Manager
                 string str_iznos = "0,00";
                 double iznos = 0;
 
-                query = "SELECT Ukupno FROM Dokumenti WHERE Datum='" + DateTime.Now.ToString("dd.MM.yyyy.") + "' AND VrstaDokumenta='PONUDA';";
+                query = "SELECT Ukupno FROM Dokumenti WHERE DatumIzdavanja BETWEEN '" + odTick + "' AND '" + doTick + "' AND VrstaDokumenta='PONUDA';";
                 stvoriReader();
 
                 while (reader.Read())
@@ -602,8 +605,8 @@ namespace Service_Manager
                 st.NajIznosPonuda = n.ToString();
 
                 //TRANSAKCIJSKI
-                query = "SELECT COUNT(DISTINCT Oznaka) FROM Dokumenti WHERE Datum='" +
-                        DateTime.Now.ToString("dd.MM.yyyy.") + "' AND VrstaDokumenta='RAČUN';";
+                query = "SELECT COUNT(DISTINCT Oznaka) FROM Dokumenti WHERE DatumIzdavanja BETWEEN '" +
+                        odTick + "' AND '" + doTick + "' AND VrstaDokumenta='RAČUN';";
                 stvoriReader();
 
                 while (reader.Read())
@@ -614,7 +617,7 @@ namespace Service_Manager
                 str_iznos = "0,00";
                 iznos = 0;
 
-                query = "SELECT Ukupno FROM Dokumenti WHERE Datum='" + DateTime.Now.ToString("dd.MM.yyyy.") + "' AND VrstaDokumenta='RAČUN';";
+                query = "SELECT Ukupno FROM Dokumenti WHERE DatumIzdavanja BETWEEN '" + odTick + "' AND '" + doTick + "' AND VrstaDokumenta='RAČUN';";
                 stvoriReader();
 
                 while (reader.Read())
@@ -673,7 +676,7 @@ namespace Service_Manager
                 st.NajDatumTransakcijskih = dat;
                 st.NajIznosTransakcijskih = n.ToString();
 
-                query = "SELECT COUNT(DISTINCT Oznaka) FROM Dokumenti WHERE Datum='" + DateTime.Now.ToString("dd.MM.yyyy.") +
+                query = "SELECT COUNT(DISTINCT Oznaka) FROM Dokumenti WHERE DatumIzdavanja BETWEEN '" + odTick + "' AND '" + doTick +
                         "' AND VrstaDokumenta='FISKALNIRAČUN';";
                 stvoriReader();
 
@@ -685,7 +688,7 @@ namespace Service_Manager
                 str_iznos = "0,00";
                 iznos = 0;
 
-                query = "SELECT Ukupno FROM Dokumenti WHERE Datum='" + DateTime.Now.ToString("dd.MM.yyyy.") + "' AND VrstaDokumenta='FISKALNIRAČUN';";
+                query = "SELECT Ukupno FROM Dokumenti WHERE DatumIzdavanja BETWEEN '" + odTick + "' AND '" + doTick + "' AND VrstaDokumenta='FISKALNIRAČUN';";
                 stvoriReader();
 
                 while (reader.Read())
