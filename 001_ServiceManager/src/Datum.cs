@@ -48,9 +48,9 @@ namespace Service_Manager
 
         public static long Stvori_pocetni_tick_mjeseca(int mjesec, int godina)
         {
-            // The start is one second past midnight, so items stamped exactly at 00:00:00 on the
-            // first of the month fall outside the range.
-            DateTime date = new DateTime(godina, mjesec, 1, 0, 0, 1);
+            // The start is midnight, so items stamped exactly at 00:00:00 on the
+            // first of the month fall inside the range.
+            DateTime date = new DateTime(godina, mjesec, 1, 0, 0, 0);
             var tick = date.Ticks;
             return tick;
         }
