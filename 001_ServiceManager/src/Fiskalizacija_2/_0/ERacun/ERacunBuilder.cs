@@ -92,10 +92,11 @@ namespace Service_Manager.Fiskalizacija_2._0.ERacun
                     return "LTR";
 
                 case "M":
-                // Square metres share the metre code, so an area quantity is labelled as a length.
-                case "M2":
                 case "METAR":
                     return "MTR";
+
+                case "M2":
+                    return "MTK";
 
                 default:
                     return "H87";
@@ -240,8 +241,8 @@ namespace Service_Manager.Fiskalizacija_2._0.ERacun
         }
 
         /// <summary>
-        /// taxStd appears both as the document total and as the only standard subtotal. This
-        /// matches only because all standard lines are reported under a single rate.
+        /// taxStd is the document total. Standard lines are reported in one subtotal per rate,
+        /// and those subtotals add up to it.
         /// </summary>
         private static XElement BuildTaxTotals(Dokument doc, Tvrtka tvrtka, decimal taxableStd, decimal taxStd, decimal taxableExempt)
         {
@@ -254,38 +255,52 @@ namespace Service_Manager.Fiskalizacija_2._0.ERacun
             // --- Standard subotal (ako postoji)
             if (taxableStd > 0m)
             {
-                // pick rate from first standard line
-                int rate = 25;
+                // One subtotal per rate, using the same CalcLine values as the totals and lines.
+                bool vatSystem = IsVatSystem(tvrtka);
+                bool saMode = IsSaMode(tvrtka);
+                var byRate = new SortedDictionary<int, decimal[]>();
 
-                // The rate shown in the subtotal comes from the first non-exempt line, defaulting
-                // to 25. Lines with other rates are still summed into this one subtotal.
-                try
+                foreach (Stavka s in doc.ListaStavki)
                 {
-                    // This ignores the VAT-system flag, so the rate it finds can differ from what
-                    // CalcLine applied.
-                    Stavka std = doc.ListaStavki
-                        .FirstOrDefault(s => !s.Neoporezivo && !s.PosebanPostupak);
+                    bool lineExempt;
+                    decimal qty, rate, unitNet, baseLineNet, discountLineNet, lineNet;
+                    int pdvPostotak;
 
-                    if (std != null && std.PdvPostotak > 0)
-                        rate = std.PdvPostotak;
+                    CalcLine(
+                        s, vatSystem, saMode,
+                        out lineExempt, out qty, out pdvPostotak, out rate,
+                        out unitNet, out baseLineNet, out discountLineNet, out lineNet);
+
+                    if (lineExempt)
+                        continue;
+
+                    decimal[] sums;
+                    if (!byRate.TryGetValue(pdvPostotak, out sums))
+                    {
+                        sums = new decimal[2];
+                        byRate[pdvPostotak] = sums;
+                    }
+
+                    sums[0] += lineNet;
+                    sums[1] += Round2(lineNet * rate);
                 }
-                catch
+
+                foreach (KeyValuePair<int, decimal[]> kv in byRate)
                 {
+                    taxTotal.Add(new XElement(cac + "TaxSubtotal",
+                        new XElement(cbc + "TaxableAmount",
+                            new XAttribute("currencyID", "EUR"),
+                            Round2(kv.Value[0]).ToString("F2", System.Globalization.CultureInfo.InvariantCulture)),
+                        new XElement(cbc + "TaxAmount",
+                            new XAttribute("currencyID", "EUR"),
+                            Round2(kv.Value[1]).ToString("F2", System.Globalization.CultureInfo.InvariantCulture)),
+                        new XElement(cac + "TaxCategory",
+                            new XElement(cbc + "ID", "S"),
+                            new XElement(cbc + "Percent", kv.Key.ToString("F2", System.Globalization.CultureInfo.InvariantCulture)),
+                            new XElement(cac + "TaxScheme",
+                                new XElement(cbc + "ID", "VAT")))
+                    ));
                 }
-
-                taxTotal.Add(new XElement(cac + "TaxSubtotal",
-                    new XElement(cbc + "TaxableAmount",
-                        new XAttribute("currencyID", "EUR"),
-                        taxableStd.ToString("F2", System.Globalization.CultureInfo.InvariantCulture)),
-                    new XElement(cbc + "TaxAmount",
-                        new XAttribute("currencyID", "EUR"),
-                        taxStd.ToString("F2", System.Globalization.CultureInfo.InvariantCulture)),
-                    new XElement(cac + "TaxCategory",
-                        new XElement(cbc + "ID", "S"),
-                        new XElement(cbc + "Percent", rate.ToString("F2", System.Globalization.CultureInfo.InvariantCulture)),
-                        new XElement(cac + "TaxScheme",
-                            new XElement(cbc + "ID", "VAT")))
-                ));
             }
 
             if (taxableExempt > 0m)
