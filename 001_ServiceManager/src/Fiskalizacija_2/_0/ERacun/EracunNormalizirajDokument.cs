@@ -38,6 +38,7 @@ namespace Service_Manager.Fiskalizacija_2._0.ERacun
                 }
                 catch (Exception ex)
                 {
+                    throw;
                 }
 
                 // A line that throws while parsing is dropped from the rebuilt list, so the output
@@ -55,7 +56,7 @@ namespace Service_Manager.Fiskalizacija_2._0.ERacun
 
                         if (stavka.KPD == "" || stavka == null)
                         {
-                            DOPS.Dohvati_KPD_Artikla(stavka.Kataloski, stavka.NazivStavke);
+                            stavka.KPD = DOPS.Dohvati_KPD_Artikla(stavka.Kataloski, stavka.NazivStavke);
                         }
 
                         //PosebanPostupak = marža, turistička agencija, individualna poljoprivreda
@@ -107,6 +108,7 @@ namespace Service_Manager.Fiskalizacija_2._0.ERacun
             }
             catch (Exception ex)
             {
+                throw;
             }
             // Replaces the list with the lines that parsed successfully.
             dokument.ListaStavki = stavke;
