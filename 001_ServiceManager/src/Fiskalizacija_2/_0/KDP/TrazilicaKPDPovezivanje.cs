@@ -21,6 +21,7 @@ namespace Service_Manager.Fiskalizacija_2._0.KDP
         private List<Artikal> SviArtikliIUsluge = new List<Artikal>();
         private List<Artikal> TrenutnoPrikazani = new List<Artikal>();
         private string TrenutnoOdabraniKPD = null;
+        private Dictionary<Artikal, string> NaCekanju = new Dictionary<Artikal, string>();
 
         /// <summary>
         /// Any of the caller forms may be null, and only the non-null ones are refreshed on close.
@@ -207,6 +208,12 @@ namespace Service_Manager.Fiskalizacija_2._0.KDP
                 int rowIndex = dgvUslugeArtikli.Rows.Add(item.Kataloski, item.KPD, item.Naziv, item.ProdajnaCijena);
                 // Save reads the item back from this Tag, so every row must carry its Artikal.
                 dgvUslugeArtikli.Rows[rowIndex].Tag = item; // čuvaj cijeli objekt
+                string cekaKPD;
+                if (NaCekanju.TryGetValue(item, out cekaKPD))
+                {
+                    dgvUslugeArtikli.Rows[rowIndex].Cells[1].Value = cekaKPD;
+                    dgvUslugeArtikli.Rows[rowIndex].DefaultCellStyle.BackColor = System.Drawing.Color.LightGreen;
+                }
             }
         }
 
@@ -227,6 +234,7 @@ namespace Service_Manager.Fiskalizacija_2._0.KDP
                 // database are updated on save.
                 row.Cells[1].Value = TrenutnoOdabraniKPD;
                 row.DefaultCellStyle.BackColor = System.Drawing.Color.LightGreen;
+                NaCekanju[(Artikal)row.Tag] = TrenutnoOdabraniKPD;
                 // The flag is set only inside the loop, so an empty grid leaves nothing pending.
                 promjena = true;
             }
@@ -244,6 +252,7 @@ namespace Service_Manager.Fiskalizacija_2._0.KDP
             foreach (DataGridViewRow row in dgvUslugeArtikli.SelectedRows)
             {
                 row.Cells[1].Value = TrenutnoOdabraniKPD;
+                NaCekanju[(Artikal)row.Tag] = TrenutnoOdabraniKPD;
                 row.DefaultCellStyle.BackColor = System.Drawing.Color.LightGreen;
                 promjena = true;
             }
@@ -259,8 +268,8 @@ namespace Service_Manager.Fiskalizacija_2._0.KDP
 
             List<Artikal> obojaniRedovi = new List<Artikal>();
 
-            // Only rows currently in the grid are checked. Every filter rebuilds the grid without
-            // colours, so applied codes must be saved before the list is filtered again.
+            // Rows currently in the grid are checked first. Pending items hidden by a filter are
+            // added after this loop.
             foreach (DataGridViewRow row in dgvUslugeArtikli.Rows)
             {
                 // The LightGreen row colour is the only marker of a pending change. Save writes
@@ -276,6 +285,13 @@ namespace Service_Manager.Fiskalizacija_2._0.KDP
 
                     obojaniRedovi.Add(artikal);
                 }
+            }
+
+            foreach (var par in NaCekanju)
+            {
+                if (obojaniRedovi.Contains(par.Key)) continue;
+                par.Key.KPD = par.Value;
+                obojaniRedovi.Add(par.Key);
             }
 
             DOPS.Spremi_KPD_Vrijednosti(obojaniRedovi);
