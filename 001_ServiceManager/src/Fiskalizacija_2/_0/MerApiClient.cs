@@ -88,7 +88,7 @@ namespace Service_Manager.Fiskalizacija_2._0
                     password = client.Password,
                     SID = client.CompanyID,
                     BID = client.SoftwareID,
-                    Base64EncodedUBL = xmlContent
+                    Base64EncodedUBL = Convert.ToBase64String(Encoding.UTF8.GetBytes(xmlContent))
                 };
 
                 string json = JsonConvert.SerializeObject(body);
