@@ -174,6 +174,9 @@ namespace Tests
                 // The verification URL's time is zero-padded, and a storno carries its negative amount in cents.
                 Assert.Equal("https://porezna.gov.hr/rn?zki=abc&datv=20260305_0907&izn=-13125", Zovi(new PDFDokumenta(), "GenerirajQRCodePodatke",
                     new Dokument { ZKI = "abc", DatumIzdavanja = new DateTime(2026, 3, 5, 9, 7, 0).Ticks, Ukupno = "-131,25 €" }));
+                // A two-digit device number is sent whole, on issue and on a later send from Form1.
+                foreach (object o in new object[] { pr, f })
+                    Assert.Equal("12", ((RacunType)Zovi(o, "IzvuciPodatkeOBrojuRcnRacunu", new RacunType(), new Dokument { Oznaka = "3 / POSL1 / 12" })).BrRac.OznNapUr);
                 Zatvori(f);
             }
         }

@@ -852,9 +852,8 @@ namespace Service_Manager
                     }
                 }
 
-                // The third part is only the single last character of the label, so a
-                // multi-character third part such as "12" would give "2".
-                treci += d.Oznaka.ElementAt<char>(d.Oznaka.Length - 1).ToString();
+                // The third part is every character after the second slash.
+                treci += d.Oznaka.Substring(i + 1);
 
                 // The outer loop always runs at most once, so each part is filled a single time.
                 break;

@@ -2393,8 +2393,8 @@ namespace Service_Manager
         /// <summary>
         /// Splits the mark "number / unit / device". For example, "12 / POSL1 / 2" gives "12",
         /// "POSL1" and "2". The number is everything before the first '/', the unit is everything
-        /// up to the second '/', and the device is only the final character of the mark. Parts are
-        /// trimmed of the spaces around the slashes.
+        /// up to the second '/', and the device is everything after it. Parts are trimmed of the
+        /// spaces around the slashes.
         /// </summary>
         private RacunType IzvuciPodatkeOBrojuRcnRacunu(RacunType r, Dokument d)
         {
@@ -2421,7 +2421,7 @@ namespace Service_Manager
                         break;
                 }
 
-                naplatniUredaj += d.Oznaka.ElementAt(d.Oznaka.Length - 1).ToString();
+                naplatniUredaj += d.Oznaka.Substring(i + 1);
 
                 break;
             }
