@@ -35,14 +35,14 @@ namespace Service_Manager.PDF
             {
                 
                 cb.BeginText();
-                cb.ShowTextAligned(1, postavke_pdf.Footer1, 300f, 40f, 0f);
-                cb.EndText();
+                try { cb.ShowTextAligned(1, postavke_pdf.Footer1, 300f, 40f, 0f); }
+                finally { cb.EndText(); }
 
                 cb.SetFontAndSize(iTextSharp.text.pdf.BaseFont.CreateFont("c:/windows/fonts/arial.ttf", iTextSharp.text.pdf.BaseFont.IDENTITY_H, iTextSharp.text.pdf.BaseFont.EMBEDDED), 7f);
 
                 cb.BeginText();
-                cb.ShowTextAligned(1, postavke_pdf.Footer2, 300f, 30f, 0f);
-                cb.EndText();
+                try { cb.ShowTextAligned(1, postavke_pdf.Footer2, 300f, 30f, 0f); }
+                finally { cb.EndText(); }
             }
             catch (Exception)
             {
