@@ -200,9 +200,11 @@ namespace Service_Manager
             tvrtka.Telefon = tbTel.Text;
             tvrtka.Mobitel = tbMob.Text;
             tvrtka.Mail = tbMail.Text;
-            // The header, footer and logo path are always reset to empty on every save from this
-            // form.
-            tvrtka.NalogHeaderPoruka = tvrtka.LokacijaLoga = tvrtka.NalogFooterPoruka = "";
+            // The header, footer and logo path are kept from the stored data, or left empty for a
+            // new entry.
+            tvrtka.NalogHeaderPoruka = this.tvrtka != null ? this.tvrtka.NalogHeaderPoruka : "";
+            tvrtka.LokacijaLoga = this.tvrtka != null ? this.tvrtka.LokacijaLoga : "";
+            tvrtka.NalogFooterPoruka = this.tvrtka != null ? this.tvrtka.NalogFooterPoruka : "";
             tvrtka.PDV = chbPDV.Checked;
             tvrtka.StopaPDV = tbPDV.Text;
             // Only chbSA decides the result. Since the two radio buttons are exclusive, BEZ is
