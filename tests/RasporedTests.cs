@@ -307,13 +307,13 @@ namespace Tests
             {
                 var DOPS = Baza();
                 // Half an hour takes only its start row; on Friday 15:00 two hours run one hour past 16:00,
-                // which moves to Monday 08:00 (Saturday is not worked).
+                // which moves to Saturday 08:00 (the default hours make Saturday a working day).
                 Assert.Empty(Unesi(new NoviRaspored(DOPS, null, null, "Pero", Pet, "", Tjedan(DOPS), null), "Ivo Ivić", true, "08 : 00", "0 : 30"));
                 var poruka = Unesi(new NoviRaspored(DOPS, null, null, "Marko", Pet, "", Tjedan(DOPS), null), "Ivo Ivić", true, "15 : 00", "2 : 00");
-                string ponSljedeci = Pon.AddDays(7).ToString("dd.MM.yyyy.");
-                Assert.Equal(new[] { "Termin prelazi kraj radnog vremena. Ostatak (1 : 00) upisuje se " + ponSljedeci + " u 08 : 00." }, poruka);
+                string subota = Pon.AddDays(5).ToString("dd.MM.yyyy.");
+                Assert.Equal(new[] { "Termin prelazi kraj radnog vremena. Ostatak (1 : 00) upisuje se " + subota + " u 08 : 00." }, poruka);
                 Assert.Equal("1 : 00", DOPS.DohvatiRasporedZaCeliju(Pet, "15 : 00", "Marko", "Ivo").Trajanje);
-                var nastavak = DOPS.DohvatiRasporedZaDan(ponSljedeci).Single();
+                var nastavak = DOPS.DohvatiRasporedZaDan(subota).Single();
                 Assert.Equal(new[] { "08 : 00", "1 : 00", "Marko" }, new[] { nastavak.PravoVrijeme, nastavak.Trajanje, nastavak.Mehanicar });
 
                 RasporedNovo t = new RasporedNovo(DOPS);

@@ -157,7 +157,7 @@ namespace Service_Manager
                 dt = dt.AddDays(1);
                 if(dt.DayOfWeek == DayOfWeek.Saturday)
                 {
-                    if(!DOPS.Provjeri_jel_subota_radna()) { dt = dt.AddDays(2); } else { dt = dt.AddDays(1); }
+                    if(!DOPS.Provjeri_jel_subota_radna()) { dt = dt.AddDays(2); }
                 }
                 // A following day that is Sunday moves to Monday.
                 if (dt.DayOfWeek == DayOfWeek.Sunday) { dt = dt.AddDays(1); }
