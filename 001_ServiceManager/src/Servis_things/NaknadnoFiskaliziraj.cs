@@ -110,7 +110,7 @@ namespace Service_Manager.Servis_things
 
         /// <summary>
         /// Splits Oznaka into three parts: the text before the first slash, the text between the
-        /// first two slashes, and only the last character. For example, "15/POS1/1" gives "15",
+        /// first two slashes, and the text after the last slash. For example, "15/POS1/1" gives "15",
         /// "POS1" and "1". Oznaka must contain two slashes, or ElementAt runs past the end and
         /// throws.
         /// </summary>
@@ -141,7 +141,7 @@ namespace Service_Manager.Servis_things
                         break;
                     }
                 }
-                treci += d.Oznaka.ElementAt(d.Oznaka.Length - 1).ToString();
+                treci += d.Oznaka.Substring(d.Oznaka.LastIndexOf("/") + 1);
 
                 break;
             }
