@@ -860,6 +860,7 @@ namespace Service_Manager
 
         private void ObavijestiMailom_Click(object sender, EventArgs e)
         {
+            this.ProvjeriStranku();
             Nalog n = this.StvoriNalog();
             if (n != null)
             {

@@ -1384,6 +1384,7 @@ namespace Service_Manager.Servis_things
         }
         private void ObavijestiMailom_Click(object sender, EventArgs e)
         {
+            ProvjeriStranku();
             Nalog N = StvoriNalog();
             if (N != null)
             {
