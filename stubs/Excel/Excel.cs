@@ -7,6 +7,7 @@ namespace Microsoft.Office.Interop.Excel
     public interface Application
     {
         Workbooks Workbooks { get; }
+        void Quit();
     }
 
     public interface Workbooks
@@ -19,6 +20,7 @@ namespace Microsoft.Office.Interop.Excel
     public interface _Workbook
     {
         Sheets Sheets { get; }
+        void Close(object SaveChanges, object Filename, object RouteWorkbook);
     }
 
     public interface Sheets

@@ -51,10 +51,12 @@ namespace Service_Manager.Servis_things
 
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
+            Microsoft.Office.Interop.Excel.Application instance = null;
+            Microsoft.Office.Interop.Excel._Workbook workbook = null;
             try
             {
-                Microsoft.Office.Interop.Excel.Application instance = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
-                Microsoft.Office.Interop.Excel._Workbook workbook = instance.Workbooks.Open(this.openFileDialog1.FileName, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                instance = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+                workbook = instance.Workbooks.Open(this.openFileDialog1.FileName, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
                 Microsoft.Office.Interop.Excel._Worksheet worksheet = (Microsoft.Office.Interop.Excel._Worksheet)workbook.Sheets[(object)1];
                 Microsoft.Office.Interop.Excel.Range usedRange = worksheet.UsedRange;
                 List<Mjesto> mjestoList = new List<Mjesto>();
@@ -106,6 +108,19 @@ namespace Service_Manager.Servis_things
             catch (Exception ex)
             {
                 int num = (int)MessageBox.Show("Greška prilikom obrade Excel podataka." + Environment.NewLine + ex.Message);
+            }
+            finally
+            {
+                if (workbook != null)
+                {
+                    workbook.Close(false, Type.Missing, Type.Missing);
+                    Marshal.ReleaseComObject(workbook);
+                }
+                if (instance != null)
+                {
+                    instance.Quit();
+                    Marshal.ReleaseComObject(instance);
+                }
             }
         }
 
