@@ -90,6 +90,7 @@ namespace Service_Manager.Servis_things
         /// skipping a day with no working hours keeps moving the same way.
         /// </summary>
         bool povecanjeDatuma;
+        int preskoceniDani;
         private void pbSljedeci_prethodni_dan_Click(object sender, EventArgs e)
         {
             DateTime novi_datum = IzracunajDatum(lblDatum.Text);
@@ -256,7 +257,15 @@ namespace Service_Manager.Servis_things
             if (mehanicari.Count == 0)
             {
                 MessageBox.Show("Prije korištenja rasporeda, molimo dodajte prvog mehaničara i postavite radno vrijeme.");
-                Close();
+                if (IsHandleCreated)
+                {
+                    Close();
+                }
+                else
+                {
+                    Load -= Zatvori_Click;
+                    Load += Zatvori_Click;
+                }
             }
             else
             {
@@ -342,11 +351,13 @@ namespace Service_Manager.Servis_things
                         DGV.Rows.Add(i + " : 30");
                     }
                 }
+                preskoceniDani = 0;
             }
             catch (Exception s)
             {
-                if (s.Message.Contains("Object reference not set to an instance of an object"))
+                if (s.Message.Contains("Object reference not set to an instance of an object") && preskoceniDani < 7)
                 {
+                    preskoceniDani++;
                     // A null rv (for example a Sunday, or a day type with no working hours row)
                     // surfaces here as a null reference. The form then steps one more day in the
                     // last direction. That changes lblDatum and rebuilds the grid, so Sunday is
