@@ -242,6 +242,12 @@ namespace Tests
         {
             using (new RadnaMapa())
             {
+                // Without mechanics the week opens on the demo mechanic's column and the working hours.
+                var prazan = P<DataGridView>(new RasporedNovo(new DatabaseOperations()), "dgvPon");
+                Assert.Equal(new object[] { "Sat", "Mehanicar 1", 16 }, prazan.Columns.Cast<DataGridViewColumn>().Select(c => (object)c.HeaderText).Append(prazan.Rows.Count));
+            }
+            using (new RadnaMapa())
+            {
                 var DOPS = Baza();
                 RasporedNovo t = new RasporedNovo(DOPS);
                 t.Show();

@@ -104,7 +104,7 @@ namespace Service_Manager.Servis_things
                     Close();
                 }
             }
-            else
+            if (mehanicari.Count > 0)
             {
                 int sirinaStupca = OdrediSirinuStupca(mehanicari.Count);
                 string offset = "Sat";
@@ -591,9 +591,12 @@ namespace Service_Manager.Servis_things
                 {
                     Raspored trenutni = lista_za_dan.ElementAt(i);
                     // DohvatiIndexKolone and DohvatiIndexPocetka return 0 when no header or time
-                    // matches, so such a booking lands in column 0 or row 0.
+                    // matches. A booking with no matching mechanic column is skipped, and one with
+                    // no matching time lands in row 0.
                     int kolona = DohvatiIndexKolone(trenutni.Mehanicar),
                         indexPocetka = DohvatiIndexPocetka(trenutni.PravoVrijeme, DGV);
+                    if (kolona == 0)
+                        continue;
 
                     // Colours and text are written on top of the blank state left by
                     // IsprazniDGVove. Where two bookings overlap, the later one in the list wins
