@@ -443,7 +443,7 @@ namespace Service_Manager.Servis_things
             OcistiSvePodatke();
 
             //POPUNI PODATKE O FAKTURI
-            NapuniPodatkeDnevnaMjesecna("MJESEČNA");
+            NapuniPodatkeDnevnaMjesecna("DNEVNA");
         }
 
         //očisti panele:: NOVO: datumarpromijenjen --> panel neispravan --> refreshaj
