@@ -46,7 +46,6 @@ namespace Tests
                     c.Open();
                     new SQLiteCommand("CREATE TABLE VER(BrojVerzije TEXT); INSERT INTO VER VALUES('20260101');", c).ExecuteNonQuery();
                 }
-                ZipFile.CreateFromDirectory(v1, Path.Combine(www, "V1.zip"));
                 File.WriteAllText(Path.Combine(www, "verzija.html"), "20261213");
                 File.WriteAllText(Path.Combine(www, "verzijaNovosti.html"), "Novosti za test");
 
@@ -55,6 +54,12 @@ namespace Tests
                 {
                     var app = Process.Start(new ProcessStartInfo("mono", "Ažuriranje.exe") { WorkingDirectory = bin, UseShellExecute = false });
                     Assert.NotEmpty(PokretanjeTests.CekajNove("Novosti za test", new string[0]));
+                    // While the server has no package, the update ends in an error and leaves the program's files.
+                    Pokreni("xdotool mousemove --window $(xdotool search --name '^Pokreni$' | head -1) 10 10 click 1");
+                    Pokreni("xdotool mousemove --window " + PokretanjeTests.CekajNove("OK", new string[0])[0] + " 5 5 click 1");
+                    Assert.False(app.WaitForExit(2000));
+                    foreach (string f in Datoteke) Assert.Equal("stara " + f, File.ReadAllText(Path.Combine(inst, f)));
+                    ZipFile.CreateFromDirectory(v1, Path.Combine(www, "V1.zip"));
                     Pokreni("xdotool mousemove --window $(xdotool search --name '^Pokreni$' | head -1) 10 10 click 1");
                     Pokreni("xdotool mousemove --window " + PokretanjeTests.CekajNove("OK", new string[0])[0] + " 5 5 click 1");
                     Assert.True(app.WaitForExit(20000));

@@ -69,7 +69,6 @@ namespace Ažuriranje
                 using (WebClient webClient = new WebClient())
                 {
                     //ukloni
-                    ObrisiSve(zipPath);
                     ObrisiSve(saveZipTo);
 
                     //obrisi zaostatke
@@ -77,8 +76,13 @@ namespace Ažuriranje
 
                     //preuzmi zadnju verziju progama
                     bool uspio = PreuzmiZadnjuVerz(saveZipTo);
+                    if (uspio == false)
+                    {
+                        throw new Exception("Preuzimanje nove verzije nije uspjelo.");
+                    }
                     if (uspio)
                     {
+                        ObrisiSve(zipPath);
                         ReportProgres();
                         Ekstraktaj(zipPath, saveZipTo, true);
                         ReportProgres();
@@ -300,6 +304,7 @@ namespace Ažuriranje
                 {
                     //greška
                     MessageBox.Show("Greška prilikom odpakiravanja datoteke. Molimo kontaktirajte distributera.");
+                    throw;
                 }
             }
         }
