@@ -13,7 +13,7 @@ using ZXing;
 
 namespace Tests
 {
-    /// <summary>Offers, transaction invoices and credit notes (issue 6): made in PonudaRacun, searched in Form1.</summary>
+    /// <summary>Offers, transaction invoices and credit notes: made in PonudaRacun, searched in Form1.</summary>
     public class DokumentiTests
     {
         static object Pozovi(object o, string metoda, params object[] a) =>

@@ -17,7 +17,7 @@ using static Tests.PokretanjeTests;
 
 namespace Tests
 {
-    /// <summary>Fiscal invoices (issue 7) against the fiscalization-service stand-in (stubs/FiskalServer).</summary>
+    /// <summary>Fiscal invoices against the fiscalization-service stand-in (stubs/FiskalServer).</summary>
     public class FiskalizacijaTests
     {
         const string Lozinka = "test1234";
@@ -58,7 +58,7 @@ namespace Tests
         static T Otvorena<T>() where T : Form => Application.OpenForms.OfType<T>().Last();
 
         /// <summary>Form1 (not shown: the licence check is not passed) with company, operator and, through the
-        /// settings form as J69 opens it, the certificate, PP/NP and the service URL.</summary>
+        /// settings form as Form1's menu opens it, the certificate, PP/NP and the service URL.</summary>
         static Form1 Pripremi(int port)
         {
             var f = new Form1();
@@ -76,7 +76,7 @@ namespace Tests
             return f;
         }
 
-        /// <summary>J13: Form1's "Fiskalni račun" opens the invoice form; one line is added and it is saved. The form
+        /// <summary>Form1's "Fiskalni račun" opens the invoice form; one line is added and it is saved. The form
         /// stays open; returns the last message.</summary>
         static string IzdajRacun(Form1 f, string cijena)
         {
@@ -101,7 +101,7 @@ namespace Tests
 
         static Dokument[] Fiskalni(Form1 f) => Polje<DatabaseOperations>(f, "DOPS").DohvatiFiskalneRacune().ToArray();
 
-        /// <summary>Form1's invoice search (J26) with the row of the given total selected.</summary>
+        /// <summary>Form1's invoice search with the row of the given total selected.</summary>
         static void Odaberi(Form1 f, string ukupno)
         {
             Poruke.Uhvati(() => Klik(f, "TraziRacun_Click"));
@@ -145,7 +145,7 @@ namespace Tests
                 Form1 f = Pripremi(port);
                 SaServisom(port, () =>
                 {
-                    // J69's test send, with the settings read back from Fiskalizacija.sqlite.
+                    // The settings form's test send, with the settings read back from Fiskalizacija.sqlite.
                     Assert.StartsWith("Testna fiskalizacija uspjela.", Poruke.Uhvati(() => Klik(f, "TestirajFiskalizacijuKlik_Click")).Single());
                     Assert.StartsWith("Račun fiskaliziran", IzdajRacun(f, "105,00"));
                 });

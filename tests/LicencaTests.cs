@@ -14,7 +14,7 @@ using static Tests.PokretanjeTests;
 
 namespace Tests
 {
-    /// <summary>Start and session (issue 4): activation, the licence check, operator login, new-version notice, vendor message.</summary>
+    /// <summary>Start and session: activation, the licence check, operator login, new-version notice, vendor message.</summary>
     public class LicencaTests
     {
         static object Zovi(object o, string metoda, params object[] args) =>

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Work orders (issue 5): the order form and its side forms, open orders, search, delete, PDF, print.</summary>
+    /// <summary>Work orders: the order form and its side forms, open orders, search, delete, PDF, print.</summary>
     public class NaloziTests : IDisposable
     {
         readonly RadnaMapa mapa = new RadnaMapa();

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Reminders, expiring registrations and customers (J56–J64), as Form1's panels run them.</summary>
+    /// <summary>Reminders, expiring registrations and customers, as Form1's panels run them.</summary>
     public class PodsjetniciStrankeTests
     {
         static readonly string[] Mjeseci = { "Siječanj", "Veljača", "Ožujak", "Travanj", "Svibanj", "Lipanj", "Srpanj", "Kolovoz", "Rujan", "Listopad", "Studeni", "Prosinac" };
@@ -35,7 +35,7 @@ namespace Tests
         static void Odaberi(DataGridView dgv, int red) { dgv.CurrentCell = dgv.Rows[red].Cells[1]; }
 
         [Fact]
-        public void J56_istjek_registracija_u_mjesecu_znacka_odgoda_i_brisanje()
+        public void Istjek_registracija_u_mjesecu_znacka_odgoda_i_brisanje()
         {
             using (new RadnaMapa())
             {
@@ -64,7 +64,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J57_do_J60_podsjetnik_novi_filtri_aktivacija_izmjena_brisanje()
+        public void Podsjetnik_novi_filtri_aktivacija_izmjena_brisanje()
         {
             using (new RadnaMapa())
             {
@@ -122,7 +122,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J61_nova_stranka_iz_izbornika_i_dodana_iz_popisa()
+        public void Nova_stranka_iz_izbornika_i_dodana_iz_popisa()
         {
             using (new RadnaMapa())
             {
@@ -148,7 +148,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J62_do_J64_stranke_trazenje_vozila_izmjena_vozila_i_brisanje()
+        public void Stranke_trazenje_vozila_izmjena_vozila_i_brisanje()
         {
             using (new RadnaMapa())
             {

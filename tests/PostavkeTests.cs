@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Postavke menu (issue 12): each setting saved from Form1's menu, read back and seen where the program uses it.</summary>
+    /// <summary>Postavke menu: each setting saved from Form1's menu, read back and seen where the program uses it.</summary>
     public class PostavkeTests
     {
         const BindingFlags Sve = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;

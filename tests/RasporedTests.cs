@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Workshop schedule (issue 10, J52-J55): week and day views, appointments, entry forms, settings.</summary>
+    /// <summary>Workshop schedule: week and day views, appointments, entry forms, settings.</summary>
     public class RasporedTests
     {
         const BindingFlags Sve = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;

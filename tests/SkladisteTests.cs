@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Stock jobs of Form1's Skladište menu (issue 8): forms created as Form1's handlers create them.</summary>
+    /// <summary>Stock jobs of Form1's Skladište menu: forms created as Form1's handlers create them.</summary>
     public class SkladisteTests
     {
         static T P<T>(object o, string ime) => PokretanjeTests.Polje<T>(o, ime);

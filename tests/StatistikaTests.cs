@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Statistika menu (J41–J51) on documents, orders and a receipt spread over days, months and two years.</summary>
+    /// <summary>Statistika menu on documents, orders and a receipt spread over days, months and two years.</summary>
     public class StatistikaTests
     {
         const string G = "GOTOVINSKO PLAĆANJE", K = "KARTIČNO PLAĆANJE";
