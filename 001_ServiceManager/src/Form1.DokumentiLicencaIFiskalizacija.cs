@@ -764,7 +764,7 @@ namespace Service_Manager
         /// JIR from the response. The certificate settings come from storage, but the PEM path,
         /// service URL and a 10000 ms timeout are always overwritten here.
         /// </summary>
-        private string Fiskal2izirajRacun(Dokument dokument, Tvrtka t)
+        private string FiskalizirajRacun(Dokument dokument, Tvrtka t)
         {
             ProgramSettings pss = DOPS.DohvatiPodatkeCertifikata(); 
             pss.PemFile = DohvatiPEMDatoteku();
