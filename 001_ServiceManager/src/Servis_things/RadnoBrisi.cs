@@ -57,7 +57,7 @@ namespace Service_Manager.Servis_things
             {
                 instance = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
                 workbook = instance.Workbooks.Open(this.openFileDialog1.FileName, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
-                Microsoft.Office.Interop.Excel._Worksheet worksheet = (Microsoft.Office.Interop.Excel._Worksheet)workbook.Sheets[(object)1];
+                Microsoft.Office.Interop.Excel._Worksheet worksheet = (Microsoft.Office.Interop.Excel._Worksheet)workbook.Sheets[1];
                 Microsoft.Office.Interop.Excel.Range usedRange = worksheet.UsedRange;
                 List<Mjesto> mjestoList = new List<Mjesto>();
                 int num = 6942;
@@ -71,9 +71,9 @@ namespace Service_Manager.Servis_things
                         // dropped without notice; progress is still reported for it.
                         mjestoList.Add(new Mjesto()
                         {
-                            Postanski = ((object)usedRange.Cells[(object)index2, (object)1].Value2).ToString(),
-                            Grad = ((object)usedRange.Cells[(object)index2, (object)2].Value2).ToString(),
-                            Naselje = ((object)usedRange.Cells[(object)index2, (object)3].Value2).ToString()
+                            Postanski = usedRange.Cells[index2, 1].Value2.ToString(),
+                            Grad = usedRange.Cells[index2, 2].Value2.ToString(),
+                            Naselje = usedRange.Cells[index2, 3].Value2.ToString()
                         });
                     }
                     catch (Exception ex)
@@ -107,7 +107,7 @@ namespace Service_Manager.Servis_things
             }
             catch (Exception ex)
             {
-                int num = (int)MessageBox.Show("Greška prilikom obrade Excel podataka." + Environment.NewLine + ex.Message);
+                MessageBox.Show("Greška prilikom obrade Excel podataka." + Environment.NewLine + ex.Message);
             }
             finally
             {
@@ -142,7 +142,7 @@ namespace Service_Manager.Servis_things
 
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            int num = (int)MessageBox.Show("Učitavanje i spremanje uspješno završeno.");
+            MessageBox.Show("Učitavanje i spremanje uspješno završeno.");
             this.Close();
         }
 
