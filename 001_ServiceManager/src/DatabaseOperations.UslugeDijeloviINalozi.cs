@@ -612,6 +612,8 @@ namespace Service_Manager
             try
             {
 
+                // The client's stored name is taken first, so a missing client stops the save
+                // before anything is deleted.
                 string stranka = IspraviTekst(n.Stranka.Naziv);
 
                 // Nalozi and NaloziDijelovi are cleared by order number and date only.
@@ -624,13 +626,13 @@ namespace Service_Manager
                 izvrsiKomandu(Parametar("@brojNaloga", n.OznakaRn), Parametar("@datum", n.DatumPrijema));
 
                 query = "DELETE FROM NaloziUsluge WHERE BrojNaloga=@brojNaloga AND Datum=@datum AND Stranka=@stranka;";
-                izvrsiKomandu(Parametar("@brojNaloga", n.OznakaRn), Parametar("@datum", n.DatumPrijema), Parametar("@stranka", IspraviTekst(n.Stranka.Naziv)));
+                izvrsiKomandu(Parametar("@brojNaloga", n.OznakaRn), Parametar("@datum", n.DatumPrijema), Parametar("@stranka", stranka));
 
 
                 query = "INSERT INTO Nalozi(Rbr,BrojNaloga,Godina,Tick,Datum,Stranka,VProizvodac,VSasija,VRega,Preuzeto,Naruceno,Izvrseno,NalogZavrsen,Napomena,Serviser,Kilometraza,Predao) VALUES(@rbr,@brojNaloga,@godina,@tick,@datum,@stranka,@vProizvodac,@vSasija,@vRega,@preuzeto,@naruceno,@izvrseno,@nalogZavrsen,@napomena,@serviser,@kilometraza,@predao);";
                 // Tick records the moment of this save. It changes on every save, because the row
                 // is always inserted again.
-                izvrsiKomandu(Parametar("@rbr", n.BrojRn), Parametar("@brojNaloga", n.OznakaRn), Parametar("@godina", n.Godina), Parametar("@tick", DateTime.Now.Ticks), Parametar("@datum", n.DatumPrijema), Parametar("@stranka", IspraviTekst(n.Stranka.Naziv)), Parametar("@vProizvodac", n.Vozilo.Proizvodac), Parametar("@vSasija", n.Vozilo.Sasija), Parametar("@vRega", n.Vozilo.Registracija), Parametar("@preuzeto", n.Preuzeto), Parametar("@naruceno", n.NaruceniRadovi), Parametar("@izvrseno", n.IzvrseniRadovi), Parametar("@nalogZavrsen", n.NalogZavrsen), Parametar("@napomena", n.Napomena), Parametar("@serviser", n.Serviser), Parametar("@kilometraza", n.Kilometraza), Parametar("@predao", n.VoziloPredao));
+                izvrsiKomandu(Parametar("@rbr", n.BrojRn), Parametar("@brojNaloga", n.OznakaRn), Parametar("@godina", n.Godina), Parametar("@tick", DateTime.Now.Ticks), Parametar("@datum", n.DatumPrijema), Parametar("@stranka", stranka), Parametar("@vProizvodac", n.Vozilo.Proizvodac), Parametar("@vSasija", n.Vozilo.Sasija), Parametar("@vRega", n.Vozilo.Registracija), Parametar("@preuzeto", n.Preuzeto), Parametar("@naruceno", n.NaruceniRadovi), Parametar("@izvrseno", n.IzvrseniRadovi), Parametar("@nalogZavrsen", n.NalogZavrsen), Parametar("@napomena", n.Napomena), Parametar("@serviser", n.Serviser), Parametar("@kilometraza", n.Kilometraza), Parametar("@predao", n.VoziloPredao));
 
                 // A null list inserts no rows. Since the old rows were already deleted, saving
                 // with a null list removes that part of the order.
@@ -643,7 +645,7 @@ namespace Service_Manager
                         Dio d = n.ListaDijelova.ElementAt(i);
 
                         query = "INSERT INTO NaloziDijelovi(BrojNaloga,Datum,Stranka,Naziv,Jmj,Kol,Cijena,Ukupno,Kataloski) VALUES(@brojNaloga,@datum,@stranka,@naziv,@jmj,@kol,@cijena,@ukupno,@kataloski);";
-                        izvrsiKomandu(Parametar("@brojNaloga", n.OznakaRn), Parametar("@datum", n.DatumPrijema), Parametar("@stranka", IspraviTekst(n.Stranka.Naziv)), Parametar("@naziv", IspraviTekst(d.Naziv)), Parametar("@jmj", d.Jmj), Parametar("@kol", d.Kol), Parametar("@cijena", d.Cij), Parametar("@ukupno", d.Ukupno), Parametar("@kataloski", d.Kataloski));
+                        izvrsiKomandu(Parametar("@brojNaloga", n.OznakaRn), Parametar("@datum", n.DatumPrijema), Parametar("@stranka", stranka), Parametar("@naziv", IspraviTekst(d.Naziv)), Parametar("@jmj", d.Jmj), Parametar("@kol", d.Kol), Parametar("@cijena", d.Cij), Parametar("@ukupno", d.Ukupno), Parametar("@kataloski", d.Kataloski));
                     }
                 }
 
@@ -655,7 +657,7 @@ namespace Service_Manager
                         Usluga u = n.ListaUsluga.ElementAt(i);
 
                         query = "INSERT INTO NaloziUsluge(BrojNaloga,Datum,Stranka,Naziv,Jmj,Kol,Cijena,Ukupno,Rabat) VALUES(@brojNaloga,@datum,@stranka,@naziv,@jmj,@kol,@cijena,@ukupno,@rabat);";
-                        izvrsiKomandu(Parametar("@brojNaloga", n.OznakaRn), Parametar("@datum", n.DatumPrijema), Parametar("@stranka", IspraviTekst (n.Stranka.Naziv)), Parametar("@naziv", IspraviTekst(u.Naziv)), Parametar("@jmj", u.Jmj), Parametar("@kol", u.Kol), Parametar("@cijena", u.Cijena), Parametar("@ukupno", u.Ukupno), Parametar("@rabat", u.Rabat));
+                        izvrsiKomandu(Parametar("@brojNaloga", n.OznakaRn), Parametar("@datum", n.DatumPrijema), Parametar("@stranka", stranka), Parametar("@naziv", IspraviTekst(u.Naziv)), Parametar("@jmj", u.Jmj), Parametar("@kol", u.Kol), Parametar("@cijena", u.Cijena), Parametar("@ukupno", u.Ukupno), Parametar("@rabat", u.Rabat));
                     }
                 }
                 
@@ -665,7 +667,7 @@ namespace Service_Manager
             catch (Exception e)
             {
 
-                // A null Stranka makes the IspraviTekst(n.Stranka.Naziv) call above throw, so the
+                // A null Stranka makes the IspraviTekst(n.Stranka.Naziv) call at the top throw, so the
                 // user first gets a hint to add the client before the general error.
                 if (n.Stranka == null)  MessageBox.Show("Greška prilikom spremanjaa stranke." + Environment.NewLine + Environment.NewLine + "Stranku je potrebno dodati klikom na znak plusa pored odabira stranke. ");
                 MessageBox.Show("Greška prilikom spremanja naloga."+ Environment.NewLine+Environment.NewLine + e.Message);
