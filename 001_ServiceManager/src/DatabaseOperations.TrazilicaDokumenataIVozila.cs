@@ -402,8 +402,8 @@ namespace Service_Manager
                     // block goes on to the outer handler, so the method returns false, and the order
                     // and schedule updates are skipped because they come after the insert. Only the
                     // schedule's tables may be missing, as they are made when a schedule is first saved.
-                    if (!ex.Message.Contains("table Vozila has no column named IstjekRegistracije") && !ex.Message.Contains("no such table: Raspored")) throw;
                     if (ex.Message.Contains("table Vozila has no column named IstjekRegistracije")) { if (PopraviTablicuVozila()) { string podsjetnik = v.PodsjetnikNaRegistraciju ? "DA" : "NE"; query = "INSERT INTO Vozila(Vlasnik,Proizvodac,Model,Tip,Snaga,Registracija,Sasija,Godiste,IstjekRegistracije,PodsjetnikNaRegistraciju,TickIstjeka) VALUES('" + IspraviTekst(v.Vlasnik) + "','" + Navodnici(v.Proizvodac) + "','" + Navodnici(v.Model) + "','" + Navodnici(v.Tip) + "','" + Navodnici(v.Snaga) + "','" + Navodnici(v.Registracija) + "','" + Navodnici(v.Sasija) + "','" + Navodnici(v.Godiste) + "','" + Navodnici(v.IstjekRegistracije) + "','" + podsjetnik + "','" + v.TickIstjeka + "');"; izvrsiKomandu(); } }
+                    else if (!ex.Message.Contains("no such table: Raspored")) throw;
                 }
 
                 return true;
