@@ -76,10 +76,6 @@ namespace Ažuriranje
 
                     //preuzmi zadnju verziju progama
                     bool uspio = PreuzmiZadnjuVerz(saveZipTo);
-                    if (uspio == false)
-                    {
-                        throw new Exception("Preuzimanje nove verzije nije uspjelo.");
-                    }
                     if (uspio)
                     {
                         ObrisiSve(zipPath);
@@ -116,6 +112,10 @@ namespace Ažuriranje
                         //ukloni zaostatke
                         ObrisiZaostatke(saveZipTo, true);
                         //uspio sam dovrsiti sve korake ovdje
+                    }
+                    else
+                    {
+                        throw new Exception("Preuzimanje nove verzije nije uspjelo.");
                     }
                 }
             }
