@@ -838,8 +838,7 @@ namespace Service_Manager
             {
                 query = "CREATE TABLE 'Raspored' ('Datum' TEXT,'Sat' TEXT,'Vrijeme' TEXT,'Narucitelj' TEXT,'Vozilo' TEXT, 'Model' TEXT, 'Registracija' TEXT ,'Kontakt' TEXT,'Mehanicar' TEXT, 'ID' TEXT, 'Boja' TEXT, 'Trajanje' TEXT,'DijeloviNaruceni' TEXT)";
                 izvrsiKomandu();
-                query = "CREATE TABLE RasporedStavke('Datum' TEXT,'Vrijeme' TEXT,'Narucitelj' TEXT, 'Registracija' TEXT,'Usluga' TEXT,'Trajanje' TEXT)";
-                izvrsiKomandu();
+                NapraviBazuStavkeRasporeda();
             }
             catch (Exception ex)
             {
