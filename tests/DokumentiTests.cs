@@ -150,6 +150,8 @@ namespace Tests
             UMapi((f, dops) =>
             {
                 PonudaRacun p = Otvori(f, "Ponuda_Click");
+                // "Change line" on an empty grid leaves the next line an addition.
+                Pozovi(p, "PromjeniStavku_Click", null, EventArgs.Empty);
                 DodajStavku(p, "F1", "Filter ulja", "1", "100,00", "0");
                 DodajStavku(p, "U1", "Zamjena ulja", "1", "50,00", "0");
                 // A line that is neither stock nor a service becomes the first service.
@@ -164,6 +166,12 @@ namespace Tests
                 Assert.Equal(new[] { "Popust uspješno primjenjen." }, Poruke.Uhvati(() => Pozovi(p, "DodajPopustPotvrdeno_Click", null, EventArgs.Empty)));
                 Assert.Equal(new[] { "5 %", "95,00", "5 %", "47,50" }, dgv.Rows.Cast<DataGridViewRow>().SelectMany(r => new[] { r.Cells[6].Value.ToString(), r.Cells[7].Value.ToString() }));
                 Assert.Equal("178,13 €", K<Label>(p, "lblUkupno").Text);
+
+                // A save that fails makes no PDF.
+                new System.Data.SQLite.SQLiteCommand("ALTER TABLE Dokumenti RENAME TO DokumentiStari;", K<System.Data.SQLite.SQLiteConnection>(dops, "conn")).ExecuteNonQuery();
+                string pdf = Path.Combine(Environment.CurrentDirectory, "ponuda.pdf");
+                Assert.StartsWith("Greška prilikom spremanja dokumenta.", Dijalozi.Potvrdi(() => Poruke.Uhvati(() => Pozovi(p, "PDF_Click", null, EventArgs.Empty)), pdf).Last());
+                Assert.False(File.Exists(pdf));
             }, "20 %", "10 %");
         }
 

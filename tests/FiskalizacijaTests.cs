@@ -235,6 +235,11 @@ namespace Tests
                 Dokument n = Assert.Single(Fiskalni(f));
                 Assert.Equal(d.ZKI, n.ZKI);
                 Assert.True(Guid.TryParse(n.JIR, out _), n.JIR);
+                // The later send reports the invoice's own issue time, not the time of sending.
+                d.DatumIzdavanja = new DateTime(2026, 1, 2, 3, 4, 5).Ticks;
+                var racun = (RacunType)typeof(NaknadnoFiskaliziraj).GetMethod("StvoriRacunIzDokumenta", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(new NaknadnoFiskaliziraj(Polje<DatabaseOperations>(f, "DOPS"), null, null), new object[] { d });
+                Assert.Equal("02.01.2026T03:04:05", racun.DatVrijeme);
                 Zatvori(f);
             }
         }
@@ -263,6 +268,12 @@ namespace Tests
                 Odaberi(f, "-125,00 €");
                 Assert.Equal(new[] { "Nije moguće stornirati storno računa !" }, Poruke.Uhvati(() => Klik(f, "Storniraj_Click")));
                 Assert.Equal(2, Fiskalni(f).Length);
+
+                // Another invoice of the same total, or one whose label sits inside another storno's note, is not reversed.
+                var dops = Polje<DatabaseOperations>(f, "DOPS");
+                dops.SpremiDokument(new Dokument { Oznaka = "14 / POSL1 / 1", VrstaDokumenta = "FISKALNIRAČUN", Godina = "2026", Ukupno = "-60,00 €", Napomena = "Storno računa 13 / POSL1 / 1",
+                    Stranka = new Stranka { Naziv = "" }, ListaStavki = new System.Collections.Generic.List<Stavka>() });
+                Assert.False(dops.Provjeri_dali_je_racun_vec_storniran(new Dokument { Oznaka = "3 / POSL1 / 1", Ukupno = "125,00 €" }));
                 Zatvori(f);
             }
         }

@@ -138,6 +138,12 @@ namespace Tests
             NoviNalog nn = Nalog("Ana", "VW", "WVW1", "ST-1-A");
             Pozovi(nn, "ZavrsiNalog_Click");
             Assert.True(Polje<Panel>(nn, "pnlZavrsiNalog").Visible);
+            // A save that fails keeps the form and what was typed in.
+            var conn = Polje<System.Data.SQLite.SQLiteConnection>(dops, "conn");
+            new System.Data.SQLite.SQLiteCommand("ALTER TABLE Nalozi RENAME TO NaloziStari;", conn).ExecuteNonQuery();
+            Pozovi(nn, "SamoSpremi_Click");
+            Assert.False(nn.IsDisposed);
+            new System.Data.SQLite.SQLiteCommand("ALTER TABLE NaloziStari RENAME TO Nalozi;", conn).ExecuteNonQuery();
             Assert.Contains("Nalog uspješno spremljen.", Pozovi(nn, "SamoSpremi_Click"));
             Assert.Equal("DA", dops.DohvatiSveNaloge().Single().NalogZavrsen);
             Assert.Empty(dops.DohvatiAktivneNaloge());
@@ -167,6 +173,9 @@ namespace Tests
 
             OtvoriPlocicu(0);
             Assert.Equal("RI-11", Polje<TextBox>(Forma<NoviNalog>(), "tbRega").Text);
+            // Loading the list again starts on page 1, with no way back to page 0.
+            f.UcitajSveAktivneNaloge_Click(f, EventArgs.Empty);
+            Assert.False(Polje<PictureBox>(f, "pbLijevo").Visible);
         }
 
         [Fact]

@@ -97,6 +97,7 @@ namespace Tests
                 Poruke.Uhvati(() => Klik(f, "AktivirajDeaktivirajPodsjetnik_Click"));
                 P<CheckBox>(f, "chbAktivni").Checked = true;
                 Assert.Equal(0, dgv.Rows.Count);
+                Assert.Equal(new[] { "Odaberite podsjetnik koji želite aktivirati / deaktivirati označavanjem reda u kojem se nalazi." }, Poruke.Uhvati(() => Klik(f, "AktivirajDeaktivirajPodsjetnik_Click")));
                 P<CheckBox>(f, "chbAktivni").Checked = false;
 
                 P<RadioButton>(f, "rbStranka").Checked = true;
@@ -161,6 +162,8 @@ namespace Tests
                 P<TextBox>(f, "tbNazivStranke").Text = "ST-3";
                 Assert.Equal("Ivo Ivić", dgv.Rows.Cast<DataGridViewRow>().Single().Cells[1].Value);
                 P<RadioButton>(f, "rbSasija").Checked = true;
+                P<TextBox>(f, "tbNazivStranke").Text = "nema";
+                Assert.Equal(new[] { "Odaberite stranku koju želite izmijeniti označavanjem reda u kojem se stranka nalazi." }, Poruke.Uhvati(() => Klik(f, "IzmjeniStranku_Click")));
                 P<TextBox>(f, "tbNazivStranke").Text = "S-ZG-2";
                 Assert.Equal("Ana Anić", dgv.Rows.Cast<DataGridViewRow>().Single().Cells[1].Value);
 

@@ -211,6 +211,10 @@ namespace Tests
                 Assert.Equal(new[] { "Primka uspješno spremljena." }, Klik(Otvorena<NovaPrimka>(), "Spremi_Click"));
                 Assert.Equal(new[] { "1", "2" }, new[] { "R-1", "R-2" }.Select(r => Stupac(pp, 0)[Stupac(pp, 3).IndexOf(r)]));
                 pp.Dispose();
+
+                // The euro conversion turns the selling price from its own kuna value: 15 kn is 1,99 €.
+                Assert.True(DOPS.Pretvori_iznose_u_Eure());
+                Assert.Equal("1,99", DOPS.NadiDioPoKataloskom("C2").ProdajnaCijena);
             }
         }
 

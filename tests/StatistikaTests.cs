@@ -90,9 +90,13 @@ namespace Tests
         {
             using (new RadnaMapa())
             {
-                var f = new PrometDana(Baza());
+                var dops = Baza();
+                // A kuna total written without a space, 75,35 kn, counts as 10,00 €.
+                Dok(dops, "FISKALNIRAČUN", "6/1/1", new DateTime(2024, 3, 5, 16, 0, 0), "8,00", "10,00", G, "", "Ana Anić", "Kupac A");
+                new System.Data.SQLite.SQLiteCommand("UPDATE Dokumenti SET Ukupno='75,35kn' WHERE Oznaka='6/1/1';", P<System.Data.SQLite.SQLiteConnection>(dops, "conn")).ExecuteNonQuery();
+                var f = new PrometDana(dops);
                 P<DateTimePicker>(f, "dtpDatum").Value = new DateTime(2024, 3, 5);
-                Assert.Equal(new[] { "Gotovina | 100,00 €", "GotovinaStorno | -20,00 €", "UkupnoGotovina | 80,00 €", "Kartice | 50,00 €", "KarticeStorno | 0,00 €", "UkupnoKartice | 50,00 €",
+                Assert.Equal(new[] { "Gotovina | 110,00 €", "GotovinaStorno | -20,00 €", "UkupnoGotovina | 90,00 €", "Kartice | 50,00 €", "KarticeStorno | 0,00 €", "UkupnoKartice | 50,00 €",
                     "Transakcijski | 200,00 €", "Kartica Maestro | 0,00 €", "Kartica Mastercard | 0,00 €", "Kartica Visa | 50,00 €", "Kartica Diners | 0,00 €", "Kartica Ostalo | 0,00 €", "Kartica Storno | 0,00 €" },
                     Redci(P<DataGridView>(f, "dgvPromet")));
             }
@@ -167,12 +171,15 @@ namespace Tests
         {
             using (new RadnaMapa())
             {
-                var f = new GrafStat(Baza());
+                var dops = Baza();
+                // A document by an operator no longer in Operateri counts for nobody.
+                Dok(dops, "FISKALNIRAČUN", "6/1/1", new DateTime(2024, 3, 6, 10, 0, 0), "8,00", "10,00", K, "VISA", "Bivši Radnik", "Kupac A");
+                var f = new GrafStat(dops);
                 P<DateTimePicker>(f, "dtpOd").Value = new DateTime(2024, 3, 1);
                 P<DateTimePicker>(f, "dtpDo").Value = new DateTime(2024, 3, 31);
                 Klik(f, "Prikazi_Click");
                 var tocke = new Func<string, IEnumerable<string>>(graf => P<Chart>(f, graf).Series[0].Points.Select(t => t.XValue + t.Label));
-                Assert.Equal(new[] { "Transakcijski : 200,00 €", "Gotovina : 90,00 €", "Kartice : 50,00 €", "Storno kartica : 0,00 €", "Storno gotovine : -20,00 €" }, tocke("chartPromet"));
+                Assert.Equal(new[] { "Transakcijski : 200,00 €", "Gotovina : 90,00 €", "Kartice : 60,00 €", "Storno kartica : 0,00 €", "Storno gotovine : -20,00 €" }, tocke("chartPromet"));
                 Assert.Equal(new[] { "Ivo Ivić250,00 €", "Ana Anić110,00 €" }, tocke("chartDjelatnici"));
             }
         }
@@ -211,7 +218,9 @@ namespace Tests
         {
             using (new RadnaMapa())
             {
-                var f = new OdabirDatuma("STATISTIKA RADNIKA", Baza());
+                var dops = Baza();
+                Dok(dops, "FISKALNIRAČUN", "6/1/1", new DateTime(2024, 3, 6, 10, 0, 0), "8,00", "10,00", G, "", "Bivši Radnik", "Kupac A");
+                var f = new OdabirDatuma("STATISTIKA RADNIKA", dops);
                 Assert.Equal("STATISTIKA RADNIKA", f.Text);
                 P<DateTimePicker>(f, "dtpOd").Value = new DateTime(2024, 3, 5);
                 P<DateTimePicker>(f, "dtpDo").Value = new DateTime(2024, 3, 6);
@@ -275,7 +284,8 @@ namespace Tests
         {
             using (var mapa = new RadnaMapa())
             {
-                var f = new MjesecniIzvjestaji(Baza());
+                var dops = Baza();
+                var f = new MjesecniIzvjestaji(dops);
                 P<DateTimePicker>(f, "dtpOd").Value = new DateTime(2024, 3, 1);
                 P<DateTimePicker>(f, "dtpDo").Value = new DateTime(2024, 3, 31);
                 P<CheckBox>(f, "chbZipRacuna").Checked = true;
@@ -287,6 +297,17 @@ namespace Tests
                     Assert.Matches(redak, tekst);
                 using (var zip = ZipFile.OpenRead(Path.ChangeExtension(pdf, ".zip")))
                     Assert.Equal(new[] { "FISKALNIRAČUN 1-1-1.pdf", "FISKALNIRAČUN 2-1-1.pdf", "FISKALNIRAČUN 3-1-1.pdf", "FISKALNIRAČUN 4-1-1.pdf", "RAČUN 1-1-1.pdf" }, zip.Entries.Select(e => e.Name).OrderBy(n => n, StringComparer.Ordinal));
+
+                // Enough customers for a second page of the customer table: its first row sits below the column titles.
+                for (int i = 10; i < 35; i++)
+                    Dok(dops, "FISKALNIRAČUN", i + "/1/1", new DateTime(2024, 4, 2, 9, 0, 0), "8,00", "10,00", G, "", "Ana Anić", "Kupac " + i);
+                P<DateTimePicker>(f, "dtpOd").Value = new DateTime(2024, 4, 1);
+                P<DateTimePicker>(f, "dtpDo").Value = new DateTime(2024, 4, 30);
+                P<CheckBox>(f, "chbZipRacuna").Checked = false;
+                Poruke.Uhvati(() => Spremi(pdf.Replace(".pdf", "2.pdf"), () => Klik(f, "IzradaIzvjestaja_Click")));
+                string drugi = PdfTekst(pdf.Replace(".pdf", "2.pdf"));
+                Assert.Contains("Kupac 34", drugi);
+                Assert.Equal(2, System.Text.RegularExpressions.Regex.Matches(drugi, "Način plaćanja +Kupac +Ukupan iznos").Count);
             }
         }
 

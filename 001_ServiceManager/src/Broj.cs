@@ -137,13 +137,13 @@ namespace Service_Manager
                     if (ukupno.Contains(" "))
                     {
                         ukupno = ukupno.Replace(" ", "");
-                        // Parses with the thread culture, which is hr-HR after MakniTocku has run.
-                        broj = double.Parse(ukupno);
-                        // Converts kuna to euros at 7.5345 kn per euro and rounds to cents. For
-                        // example, "753,45 kn" becomes 100.00.
-                        broj = broj / 7.5345;
-                        broj = Math.Round(broj, 2, MidpointRounding.AwayFromZero);
                     }
+                    // Parses with the thread culture, which is hr-HR after MakniTocku has run.
+                    broj = double.Parse(ukupno);
+                    // Converts kuna to euros at 7.5345 kn per euro and rounds to cents. For
+                    // example, "753,45 kn" becomes 100.00.
+                    broj = broj / 7.5345;
+                    broj = Math.Round(broj, 2, MidpointRounding.AwayFromZero);
                 }
                 else if (ukupno.Contains("€"))
                 {

@@ -627,6 +627,7 @@ namespace Service_Manager
                 query = "CREATE TABLE Euro ('Postavljeno' TEXT);";
                 izvrsiKomandu();
                 List<Stavka> sveStavke = new List<Stavka>();
+                List<string> prodajneCijene = new List<string>();
                 //najprije dohvatiti sve stavke i pozvati sql komandu za svaku
                 query = "SELECT * FROM Skladiste;";
                 stvoriReader();
@@ -637,6 +638,7 @@ namespace Service_Manager
                     s.NazivStavke = reader["Naziv"].ToString();
                     s.Cijena = reader["Cijena"].ToString();
                     sveStavke.Add(s);
+                    prodajneCijene.Add(reader["ProdajnaCijena"].ToString());
                 }
                 for (int i = 0; i < sveStavke.Count; i++)
                 {
@@ -652,9 +654,11 @@ namespace Service_Manager
                          eureCijena = cijena/7.5345;
                          eureCijena = Math.Round(eureCijena, 2, MidpointRounding.AwayFromZero);
                          Stavka s = sveStavke.ElementAt(i);
-                         // For stock items, the selling price is overwritten with the same
-                         // converted value as the cost price.
-                         query = "UPDATE Skladiste SET Cijena='" + Broj.SrediBroj(eureCijena.ToString()) + "',ProdajnaCijena='" + Broj.SrediBroj(eureCijena.ToString()) + "' WHERE Kataloski='" + SqlTekst(s.Kataloski) + "' AND Naziv='" + SqlTekst(s.NazivStavke) + "';";
+                         // The selling price is converted the same way. One that is empty or does
+                         // not parse takes the converted cost price.
+                         double prodajna;
+                         double eureProdajna = double.TryParse(prodajneCijene.ElementAt(i), NumberStyles.Number, CultureInfo.CurrentCulture, out prodajna) ? Math.Round(prodajna / 7.5345, 2, MidpointRounding.AwayFromZero) : eureCijena;
+                         query = "UPDATE Skladiste SET Cijena='" + Broj.SrediBroj(eureCijena.ToString()) + "',ProdajnaCijena='" + Broj.SrediBroj(eureProdajna.ToString()) + "' WHERE Kataloski='" + SqlTekst(s.Kataloski) + "' AND Naziv='" + SqlTekst(s.NazivStavke) + "';";
                          izvrsiKomandu();
                     }
                     catch (Exception)

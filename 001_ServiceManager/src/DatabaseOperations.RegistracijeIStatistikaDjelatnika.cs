@@ -615,12 +615,12 @@ namespace Service_Manager
                     {
                         string str3 = this.reader["Ukupno"].ToString();
                         // Amounts containing a minus sign are skipped, and so are amounts that do
-                        // not parse to a positive number. Only positive documents add to an
-                        // employee's total.
+                        // not parse to a positive number and documents whose operator is not in
+                        // Operateri. Only positive documents add to an employee's total.
                         if (!str3.Contains("-"))
                         {
                             string str4 = this.reader["Operater"].ToString();
-                            int index = 0;
+                            int index = -1;
                             for (int i = 0; i < list.Count; i++)
                             {
                                 if (list.ElementAt(i).Djelatnik == str4)
@@ -630,7 +630,7 @@ namespace Service_Manager
                                 }
                             }
                             double num2 = Broj.Stvori_broj_iz_teksta(str3);
-                            if (num2 > 0.0)
+                            if (num2 > 0.0 && index != -1)
                             {
                                 list.ElementAt(index).IznosDouble += this.Izvuci_iznos(str3);
                             }
@@ -675,7 +675,7 @@ namespace Service_Manager
                         if (!str3.Contains("-"))
                         {
                             string str4 = this.reader["Operater"].ToString();
-                            int index = 0;
+                            int index = -1;
                             for (int i = 0; i < list.Count; i++)
                             {
                                 if (list.ElementAt(i).Djelatnik == str4)
@@ -685,7 +685,7 @@ namespace Service_Manager
                                 }
                             }
                             double num2 = Broj.Stvori_broj_iz_teksta(str3);
-                            if (num2 > 0.0)
+                            if (num2 > 0.0 && index != -1)
                             {
                                 list.ElementAt(index).IznosDouble += this.Izvuci_iznos(str3);
                             }

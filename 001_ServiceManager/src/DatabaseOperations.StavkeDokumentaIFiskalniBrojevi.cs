@@ -298,18 +298,18 @@ namespace Service_Manager
         }
 
         /// <summary>
-        /// An invoice counts as reversed when any document note contains its label. Failing that,
-        /// it counts as reversed when any document total equals its total with a leading minus,
-        /// compared as text.
+        /// An invoice counts as reversed when any document note contains its label as a whole
+        /// word. Failing that, it counts as reversed when a document whose note names no other
+        /// reversed invoice has its total with a leading minus, compared as text.
         /// </summary>
         internal bool Provjeri_dali_je_racun_vec_storniran(Dokument d)
         {
             bool postoji = false;
             try
             {
-                // LIKE with surrounding % also matches labels that merely contain this label, for
-                // example "1" inside "11".
-                query = "SELECT * FROM Dokumenti WHERE Napomena LIKE '%"+TekstZaUpit(d.Oznaka)+"%';";
+                // The note is padded with spaces so the label must stand between spaces or at
+                // its ends: "1 / POSL1 / 1" does not match inside "11 / POSL1 / 1".
+                query = "SELECT * FROM Dokumenti WHERE ' ' || Napomena || ' ' LIKE '% "+TekstZaUpit(d.Oznaka)+" %';";
                 stvoriReader();
                 while (reader.Read())
                 {
@@ -319,7 +319,7 @@ namespace Service_Manager
 
                 if (!postoji)
                 {
-                    query = "SELECT * FROM Dokumenti WHERE Ukupno='-" + TekstZaUpit(d.Ukupno) + "';";
+                    query = "SELECT * FROM Dokumenti WHERE Ukupno='-" + TekstZaUpit(d.Ukupno) + "' AND IFNULL(Napomena, '') NOT LIKE 'Storno računa %';";
                     stvoriReader();
                     while (reader.Read())
                     {

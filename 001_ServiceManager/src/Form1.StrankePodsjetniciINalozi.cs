@@ -283,7 +283,7 @@ namespace Service_Manager
 
         private void PogledajStranku()
         {
-            if (dgvStranke.CurrentCell.RowIndex != -1)
+            if (dgvStranke.CurrentCell != null && dgvStranke.CurrentCell.RowIndex != -1)
             {
                 // The customer is looked up by the name in column 1, so customer names act as the
                 // identifier here.
@@ -295,7 +295,7 @@ namespace Service_Manager
 
         private void ObrisiStranku_Click(object sender, EventArgs e)
         {
-            if (dgvStranke.CurrentCell.RowIndex != -1)
+            if (dgvStranke.CurrentCell != null && dgvStranke.CurrentCell.RowIndex != -1)
             {
                 // The delete runs directly, with no confirmation step.
                 ObrisiStrankuDA_Click(null, new EventArgs());
@@ -403,7 +403,7 @@ namespace Service_Manager
 
         private void AktivirajDeaktivirajPodsjetnik_Click(object sender, EventArgs e)
         {
-            if (dgvPodsjetnici.CurrentCell.RowIndex == -1)
+            if (dgvPodsjetnici.CurrentCell == null || dgvPodsjetnici.CurrentCell.RowIndex == -1)
             {
                 MessageBox.Show("Odaberite podsjetnik koji želite aktivirati / deaktivirati označavanjem reda u kojem se nalazi.");
                 return;
@@ -538,12 +538,15 @@ namespace Service_Manager
             // Loading always restarts at page 1.
             TrenutnaStranica = 1;
             listaAktivnihNaloga = DOPS.DohvatiAktivneNaloge();
-            // The right arrow is switched on when there are more than ten orders. A null sender
-            // means the method was called from code, so an empty result then shows no message.
+            // The right arrow shows when there are more than ten orders, and the left one is
+            // hidden on page 1. A null sender means the method was called from code, so an empty
+            // result then shows no message.
             if (listaAktivnihNaloga.Count > 10)
             {
                 pbDesno.Visible = true;
             }
+            else pbDesno.Visible = false;
+            pbLijevo.Visible = false;
             if (listaAktivnihNaloga.Count() > 0)
             {
                 Obrisi_sve_postavljene_panele();

@@ -652,14 +652,13 @@ namespace Service_Manager
             if (n != null)
             {
                 n.NalogZavrsen = "DA";
-                // The form closes even when the save fails, because only the message depends on
-                // the result.
+                // The form closes only when the save succeeds, so a failed save keeps the data.
                 if (this.DOPS.SpremiNalog(n)) { 
                     MessageBox.Show("Nalog uspješno spremljen."); 
+                    pnlZavrsiNalog.Visible = false;
+                    this.drugoZatvaranje = true;
+                    this.Close();
                 }
-                pnlZavrsiNalog.Visible = false;
-                this.drugoZatvaranje = true;
-                this.Close();
             }
         }
 

@@ -1842,8 +1842,6 @@ namespace Service_Manager
 
                 cbStavkaRacuna.Focus();
             }
-
-            izmjenaStavke = true;
         }
 
 
@@ -1884,8 +1882,8 @@ namespace Service_Manager
 
         /// <summary>
         /// Validates before saving. A customer is required except on fiscal receipts, and at least
-        /// one line and an operator are always required. statusDokumenta is set only after
-        /// SpremiRacun returns, and PDF, print and mail check it.
+        /// one line and an operator are always required. statusDokumenta is set once validation
+        /// passes and cleared again if SpremiRacun fails; PDF, print and mail check it.
         /// </summary>
         private void SpremiRacun_Click(object sender, EventArgs e)
         {
@@ -1911,8 +1909,8 @@ namespace Service_Manager
             {
                 // The sender is passed on. PDF, print and mail pass null here, which suppresses
                 // the success message.
-                SpremiRacun(sender);
                 statusDokumenta = true;
+                SpremiRacun(sender);
             }
         }
 
@@ -1953,7 +1951,7 @@ namespace Service_Manager
                                 PS = fd.DohvatiPostavkeCert();
                             }
 
-                            DOPS.SpremiDokument(FiskalizirajRacun(d, PS));
+                            if (!DOPS.SpremiDokument(FiskalizirajRacun(d, PS))) statusDokumenta = false;
                         }
                         else
                         {
@@ -1968,6 +1966,7 @@ namespace Service_Manager
 
                                 if (sender != null) MessageBox.Show("Dokument uspješno spremljen.");
                             }
+                            else statusDokumenta = false;
                         }
                     }
                     else
@@ -1976,6 +1975,7 @@ namespace Service_Manager
                         {
                             if (sender != null) MessageBox.Show("Promjene uspješno spremljene.");
                         }
+                        else statusDokumenta = false;
                     }
                 }
                 else
@@ -1986,10 +1986,12 @@ namespace Service_Manager
                     {
                         if (sender != null) MessageBox.Show("Promjene uspješno spremljene.");
                     }
+                    else statusDokumenta = false;
                 }
             }
             catch (Exception)
             {
+                statusDokumenta = false;
                 MessageBox.Show("Greška prilikom izrade računa." + Environment.NewLine + "Molimo provjerite unesene podatke. Ako je sve točno, kontaktirajte distributera programa.");
             }
         }

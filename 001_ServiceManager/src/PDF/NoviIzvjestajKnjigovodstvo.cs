@@ -727,10 +727,9 @@ namespace Service_Manager.PDF
                     ZavrsiCetvrtuTablicu(ukupnoPocetak, y, canvas);
                     doc.NewPage();
                     y = 700;
+                    // The heading helper leaves y one row below the column titles, where the
+                    // first data row goes.
                     ukupnoPocetak = NapraviPocetakCetvrteTablice(doc, canvas);
-                    // The heading helper leaves y one row below the column titles. Adding 25 moves
-                    // the next customer row up by one row, so it lines up with the first data row.
-                    y += 25;
                 }
             }
 
@@ -763,9 +762,6 @@ namespace Service_Manager.PDF
                     doc.NewPage();
                     y = 700;
                     ukupnoPocetak = NapraviPocetakCetvrteTablice(doc, canvas);
-                    // As in the cash loop, this moves the next transfer-customer row up by one row
-                    // after the heading is redrawn on the new page.
-                    y += 25;
                 }
             }
 

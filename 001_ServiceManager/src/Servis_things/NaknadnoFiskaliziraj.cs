@@ -72,7 +72,7 @@ namespace Service_Manager.Servis_things
             racun = IzvuciPodatkeOBrojuRcnRacunu(racun, d);
             // The format already puts a literal T between date and time, so the Replace below
             // finds no space to change.
-            racun.DatVrijeme = System.DateTime.Now.ToString("dd.MM.yyyyTHH:mm:ss");
+            racun.DatVrijeme = new System.DateTime(d.DatumIzdavanja).ToString("dd.MM.yyyyTHH:mm:ss");
             racun.DatVrijeme = racun.DatVrijeme.Replace(" ", "T");
             racun.Oib = DOPS.OibTvrtke();
             racun.OibOper = DOPS.NadiOIBOperatera(d.Operater);

@@ -41,8 +41,8 @@ namespace Service_Manager.Fiskalizacija_2._0.ERacun
                     throw;
                 }
 
-                // A line that throws while parsing is dropped from the rebuilt list, so the output
-                // can have fewer lines than the input.
+                // A line that throws while parsing stops the whole document, as the header does,
+                // so no line is left out of the invoice.
                 for (int i = 0; i < dokument.ListaStavki.Count; i++)
                 {
                     try
@@ -101,6 +101,7 @@ namespace Service_Manager.Fiskalizacija_2._0.ERacun
                     }
                     catch (Exception ex)
                     {
+                        throw;
                     }
                 }
 
@@ -110,7 +111,7 @@ namespace Service_Manager.Fiskalizacija_2._0.ERacun
             {
                 throw;
             }
-            // Replaces the list with the lines that parsed successfully.
+            // Replaces the list with the parsed lines.
             dokument.ListaStavki = stavke;
             return dokument;
         }
