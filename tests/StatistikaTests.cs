@@ -304,8 +304,9 @@ namespace Tests
                 P<DateTimePicker>(f, "dtpOd").Value = new DateTime(2024, 4, 1);
                 P<DateTimePicker>(f, "dtpDo").Value = new DateTime(2024, 4, 30);
                 P<CheckBox>(f, "chbZipRacuna").Checked = false;
-                Poruke.Uhvati(() => Spremi(pdf.Replace(".pdf", "2.pdf"), () => Klik(f, "IzradaIzvjestaja_Click")));
-                string drugi = PdfTekst(pdf.Replace(".pdf", "2.pdf"));
+                string pdf2 = Path.Combine(mapa.Put, "izvjestaj2.pdf");
+                Poruke.Uhvati(() => Spremi(pdf2, () => Klik(f, "IzradaIzvjestaja_Click")));
+                string drugi = PdfTekst(pdf2);
                 Assert.Contains("Kupac 34", drugi);
                 Assert.Equal(2, System.Text.RegularExpressions.Regex.Matches(drugi, "Način plaćanja +Kupac +Ukupan iznos").Count);
             }
