@@ -166,6 +166,10 @@ namespace Tests
                 Assert.Equal(new[] { "Popust uspješno primjenjen." }, Poruke.Uhvati(() => Pozovi(p, "DodajPopustPotvrdeno_Click", null, EventArgs.Empty)));
                 Assert.Equal(new[] { "5 %", "95,00", "5 %", "47,50" }, dgv.Rows.Cast<DataGridViewRow>().SelectMany(r => new[] { r.Cells[6].Value.ToString(), r.Cells[7].Value.ToString() }));
                 Assert.Equal("178,13 €", K<Label>(p, "lblUkupno").Text);
+                // With prices entered with VAT, the discount is net before less net after discount: 120,00 − 114,00.
+                K<Tvrtka>(p, "t").SaBezPDVa = "SA";
+                Pozovi(p, "OsvjeziIznos");
+                Assert.Equal("6,00 €", K<Label>(p, "lblRab").Text);
 
                 // A save that fails makes no PDF.
                 new System.Data.SQLite.SQLiteCommand("ALTER TABLE Dokumenti RENAME TO DokumentiStari;", K<System.Data.SQLite.SQLiteConnection>(dops, "conn")).ExecuteNonQuery();

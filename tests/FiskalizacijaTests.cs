@@ -177,6 +177,13 @@ namespace Tests
                 // A two-digit device number is sent whole, on issue and on a later send from Form1.
                 foreach (object o in new object[] { pr, f })
                     Assert.Equal("12", ((RacunType)Zovi(o, "IzvuciPodatkeOBrojuRcnRacunu", new RacunType(), new Dokument { Oznaka = "3 / POSL1 / 12" })).BrRac.OznNapUr);
+                // The company's VAT rate is sent; an export invoice sends 0.00, on issue, from Form1 and in the later batch.
+                var dops = Polje<DatabaseOperations>(f, "DOPS");
+                Assert.Equal("25.00", ((RacunType)Zovi(pr, "StvoriRacunIzDokumenta", d)).Pdv.Single().Stopa);
+                Poruke.Uhvati(() => Polje<CheckBox>(pr, "chbOslobodenoPDVa").Checked = true);
+                d.RacunZaIzvoz = true;
+                Assert.Equal(new[] { "0.00", "0.00", "0.00" }, new[] { Zovi(pr, "StvoriRacunIzDokumenta", d), Zovi(f, "StvoriRacunIzDokumenta", d, dops.DohvatiPodatkeTvrtke()),
+                    Zovi(new NaknadnoFiskaliziraj(dops, null, null), "StvoriRacunIzDokumenta", d) }.Select(r => ((RacunType)r).Pdv.Single().Stopa));
                 Zatvori(f);
             }
         }

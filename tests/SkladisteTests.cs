@@ -175,6 +175,20 @@ namespace Tests
                 Assert.Contains("Ulje 5W30", tekst);
                 Assert.Contains("Ukupno : 55,00 €", tekst);
                 pp.Dispose();
+
+                // A receipt of 30 lines continues on a second page, below that page's column titles.
+                DOPS.SpremiPrimku(new Primka { Dobavljac = "Auto dijelovi", BrojRacuna = "R-30", Datum = "01.03.2024.", DatumIsporuke = "01.03.2024.", Vrijeme = "09:00", Godina = "2024",
+                    listaDijelova = Enumerable.Range(1, 30).Select(i => new PrimkaStavka { BrojRacuna = "R-30", Datum = "01.03.2024.", Godina = "2024", Rbr = i, Naziv = "Dio " + i, Jmj = "kom", Kol = "1",
+                        Cij = "1,00", Popust = "0 %", PDV = "25 %", Ukupno = "1,00", Kataloski = "K" + i }).ToList() });
+                pp = new PregledPrimki(DOPS);
+                P<DataGridView>(pp, "dgv").Rows[Stupac(pp, 3).IndexOf("R-30")].Selected = true;
+                string pdf30 = Path.Combine(mapa.Put, "primka30.pdf");
+                Dijalozi.Potvrdi(() => Klik(pp, "PDF_Click"), pdf30);
+                pt = Process.Start(new ProcessStartInfo("pdftotext", "-layout " + pdf30 + " -") { UseShellExecute = false, RedirectStandardOutput = true });
+                string drugaStrana = pt.StandardOutput.ReadToEnd().Split('\f')[1];
+                Assert.DoesNotContain("Dio", drugaStrana.Substring(0, drugaStrana.IndexOf("R.br.")));
+                Assert.Contains("Dio 30", drugaStrana);
+                pp.Dispose();
             }
         }
             [Fact]

@@ -317,7 +317,8 @@ namespace Tests
         {
             using (var mapa = new RadnaMapa())
             {
-                var f = new SkladisteNaDan(Baza());
+                var dops = Baza();
+                var f = new SkladisteNaDan(dops);
                 // Receipt of 5 at 10,00, then 2 sold for 40,00: the summary and the detail page agree with the movements.
                 foreach (var dan in new[] { new { Datum = new DateTime(2024, 3, 4), Kol = "5,00", Vrijednost = "50,00" }, new { Datum = new DateTime(2024, 3, 5), Kol = "3,00", Vrijednost = "10,00" } })
                 {
@@ -329,6 +330,12 @@ namespace Tests
                     Assert.Matches(@"PRIMKA\s+P-1\s+5\s+50,00", tekst);
                     Assert.Matches(@"Ukupno komada : " + dan.Kol + @"\s+Ukupna vrijednost : " + dan.Vrijednost, tekst);
                 }
+                // Forty more sales of the part: every movement's heading stays on a page.
+                Dok(dops, "FISKALNIRAČUN", "7/1/1", new DateTime(2024, 3, 6, 11, 0, 0), "8,00", "10,00", G, "", "Ana Anić", "Kupac A", Enumerable.Range(0, 40).Select(i => S("F1", "Filter", "1", "10,00")).ToArray());
+                P<DateTimePicker>(f, "dtpDatum").Value = new DateTime(2024, 3, 6);
+                string pdf6 = Path.Combine(mapa.Put, "6.pdf");
+                Poruke.Uhvati(() => Spremi(pdf6, () => Klik(f, "Izradi_Click")));
+                Assert.Equal(42, System.Text.RegularExpressions.Regex.Matches(PdfTekst(pdf6), "Artikl Filter").Count);
             }
         }
     }

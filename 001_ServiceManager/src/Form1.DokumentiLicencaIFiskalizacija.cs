@@ -803,9 +803,10 @@ namespace Service_Manager
             r.IznosOslobPdv = "0.00";
 
             PorezType p = new PorezType();
-            // A single 25.00 % VAT line always carries the whole base and tax. Ukrabat is the base
-            // and PDV the tax amount, both formatted by Broj.BrojZaFiskalizaciju.
-            p.Stopa = "25.00";
+            // A single VAT line at the company's rate (0.00 outside VAT and on an export invoice)
+            // carries the whole base and tax. Ukrabat is the base and PDV the tax amount, both
+            // formatted by Broj.BrojZaFiskalizaciju.
+            p.Stopa = (t.PDV && !d.RacunZaIzvoz ? double.Parse(t.StopaPDV, System.Globalization.CultureInfo.CurrentCulture) : 0).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
             p.Osnovica = Broj.BrojZaFiskalizaciju(d.Ukrabat);
             p.Iznos = Broj.BrojZaFiskalizaciju(d.PDV);
 

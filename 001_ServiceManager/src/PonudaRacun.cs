@@ -1195,14 +1195,14 @@ namespace Service_Manager
                     // In "SA" mode the row totals already include VAT, and net, VAT and discount
                     // are backed out of them. For example, at 25% with line totals of 125,00 and a
                     // gross of 150,00: net 100,00, VAT 25,00, net-before-discount 120,00, discount
-                    // 100,00 − 120,00 = −20,00.
+                    // 120,00 − 100,00 = 20,00.
                     if (t.SaBezPDVa == "SA")
                     {
                         //IZRAČUNAJ PDV
                         double _pdv = ukupno - (ukupno / iznosPDV);
                         double _ukupno = ukupno / iznosPDV;
                         double _iznos = iznos / iznosPDV;
-                        double _rabat = _ukupno - _iznos;
+                        double _rabat = _iznos - _ukupno;
 
                         _pdv = Math.Round(_pdv, 2, MidpointRounding.AwayFromZero);
                         _ukupno = Math.Round(_ukupno, 2, MidpointRounding.AwayFromZero);
@@ -2378,9 +2378,9 @@ namespace Service_Manager
             r.IznosOslobPdv = "0.00";
 
             PorezType p = new PorezType();
-            // The VAT rate sent is always 25.00, independent of t.StopaPDV. The base is the
-            // net-after-discount label and the amount is the VAT label.
-            p.Stopa = "25.00";
+            // The VAT rate sent is the company's rate, or 0.00 outside VAT and on an export invoice.
+            // The base is the net-after-discount label and the amount is the VAT label.
+            p.Stopa = (t.PDV ? PDV : 0).ToString("0.00", CultureInfo.InvariantCulture);
             p.Osnovica = Broj.BrojZaFiskalizaciju(d.Ukrabat);
             p.Iznos = Broj.BrojZaFiskalizaciju(d.PDV);
 

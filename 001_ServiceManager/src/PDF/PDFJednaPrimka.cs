@@ -171,6 +171,7 @@ namespace Service_Manager.PDF
                     var temp = lista.ElementAt(i);
                     var kataloski = temp.Kataloski;
 
+                    y = ProvjeriVisinuDokumenta(y, doc);
                     y -= 30;
                     f = new Font(BaseFont.CreateFont("c:/windows/fonts/arial.ttf", BaseFont.IDENTITY_H, BaseFont.EMBEDDED), 12);
                     ColumnText.ShowTextAligned(canvas, Element.ALIGN_LEFT, new Phrase("Artikl " + temp.Naziv + "   - KATALOŠKI " + temp.Kataloski, f), 50, y, 0);
@@ -322,13 +323,14 @@ namespace Service_Manager.PDF
                     PDV = Double.Parse(detaljiStavke.PDV.Remove(detaljiStavke.PDV.Length - 1, 1).Trim().ToString(), System.Globalization.CultureInfo.CurrentCulture);
                     ColumnText.ShowTextAligned(canvas, Element.ALIGN_RIGHT, new Phrase(detaljiStavke.Ukupno.ToString(), font), 560, y, 0);
 
-                    // Once the cursor reaches 50 or lower, the table frame is closed down to 750
-                    // on the current page before the page break. This happens after the row is
-                    // written, so the last row may sit at y 50.
+                    // Once the cursor reaches 50 or lower, the table frame is closed below the
+                    // current row before the page break, and the next page's rows start under its
+                    // header band, as on the first page. This happens after the row is written, so
+                    // the last row may sit at y 50.
                     if (y <= 50)
                     {
-                        y = 750;
                         NacrtajTablicu(doc, canvas, y, "");
+                        y = 595;
                         doc.NewPage();
                     }
 
@@ -665,14 +667,14 @@ namespace Service_Manager.PDF
                     {
                         // Only the first receipt line with a matching catalogue number prices the
                         // sale. That line's quantity drops by the sold quantity, or the line is
-                        // removed once its quantity is exactly 1, so later sales of the same part
-                        // take the next receipt line's price, in list order.
+                        // removed once the sale uses it up, so later sales of the same part take
+                        // the next receipt line's price, in list order.
                         var index = listaPrimki.IndexOf(listaPrimki.Where(r => r.Kataloski == p.Kataloski).FirstOrDefault());
                         trenutnaVrijednost = listaPrimki.ElementAt(index).JedinicnaCijena;
 
                         // The list comes fresh from the database for this report, so consuming
                         // quantities here changes only the local copy used for pricing.
-                        if (listaPrimki.ElementAt(index).Kolicina == 1)
+                        if (listaPrimki.ElementAt(index).Kolicina == 1 || listaPrimki.ElementAt(index).Kolicina <= (int)p.Kolicina)
                             listaPrimki.RemoveAt(index);
                         else
                             listaPrimki.ElementAt(index).Kolicina -= (int)p.Kolicina;
@@ -688,6 +690,12 @@ namespace Service_Manager.PDF
                 ColumnText.ShowTextAligned(canvas, Element.ALIGN_RIGHT, new Phrase(Broj.SrediBroj(Math.Round((trenutnaVrijednost*p.Kolicina), 2, MidpointRounding.AwayFromZero).ToString()), f), 550, y, 0);
 
                 y -= 20;
+
+                if (y <= 100)
+                {
+                    y = 700;
+                    doc.NewPage();
+                }
             }
         }
     }

@@ -97,9 +97,10 @@ namespace Service_Manager.Servis_things
             racun.IznosNePodlOpor = "0.00";
             racun.IznosOslobPdv = "0.00";
             PorezType porez = new PorezType();
-            // A single VAT entry at 25.00 is always sent. The base comes from Ukrabat and the tax
-            // from PDV.
-            porez.Stopa = "25.00"; //porez na 25
+            // A single VAT entry at the company's rate is sent, 0.00 outside VAT and on an export
+            // invoice. The base comes from Ukrabat and the tax from PDV.
+            Tvrtka t = DOPS.DohvatiPodatkeTvrtke();
+            porez.Stopa = (t.PDV && !d.RacunZaIzvoz ? double.Parse(t.StopaPDV, System.Globalization.CultureInfo.CurrentCulture) : 0).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
             porez.Osnovica = Broj.BrojZaFiskalizaciju(d.Ukrabat);
             porez.Iznos = Broj.BrojZaFiskalizaciju(d.PDV);
             racun.Pdv.Add(porez);
