@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -168,8 +167,7 @@ namespace Tests
                 dgv.Rows[0].Selected = true;
                 string pdf = Path.Combine(mapa.Put, "primka.pdf");
                 Assert.Equal(new[] { "Primka uspješno spremljena na lokaciju" + Environment.NewLine + pdf }, Dijalozi.Potvrdi(() => Klik(pp, "PDF_Click"), pdf));
-                var pt = Process.Start(new ProcessStartInfo("pdftotext", "-layout " + pdf + " -") { UseShellExecute = false, RedirectStandardOutput = true });
-                string tekst = pt.StandardOutput.ReadToEnd();
+                string tekst = StatistikaTests.PdfTekst(pdf);
                 Assert.Contains("Dobavljač : Auto dijelovi", tekst);
                 Assert.Contains("Broj računa : R-17/2024", tekst);
                 Assert.Contains("Ulje 5W30", tekst);
@@ -184,8 +182,7 @@ namespace Tests
                 P<DataGridView>(pp, "dgv").Rows[Stupac(pp, 3).IndexOf("R-30")].Selected = true;
                 string pdf30 = Path.Combine(mapa.Put, "primka30.pdf");
                 Dijalozi.Potvrdi(() => Klik(pp, "PDF_Click"), pdf30);
-                pt = Process.Start(new ProcessStartInfo("pdftotext", "-layout " + pdf30 + " -") { UseShellExecute = false, RedirectStandardOutput = true });
-                string drugaStrana = pt.StandardOutput.ReadToEnd().Split('\f')[1];
+                string drugaStrana = StatistikaTests.PdfTekst(pdf30).Split('\f')[1];
                 Assert.DoesNotContain("Dio", drugaStrana.Substring(0, drugaStrana.IndexOf("R.br.")));
                 Assert.Contains("Dio 30", drugaStrana);
                 pp.Dispose();

@@ -77,7 +77,7 @@ namespace Tests
         /// <summary>Runs the action, saving through its file dialog to the given path.</summary>
         static void Spremi(string put, Action radnja) => Dijalozi.Potvrdi(() => { radnja(); return 0; }, put);
 
-        static string PdfTekst(string put)
+        internal static string PdfTekst(string put)
         {
             var p = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + put + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
             string tekst = p.StandardOutput.ReadToEnd();
